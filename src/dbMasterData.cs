@@ -116,13 +116,13 @@ namespace 遺失物管理プログラム
                 }
                 catch (SQLiteException ex)
                 {
-                    // Both a wrong password or unreadable file (NotADatabase) and an unopenable
+                    // Both a wrong password or unreadable file (NotADb) and an unopenable
                     // file (CantOpen) show the E002 dialog; any other SQLite error is only logged,
                     // and every case returns false.
                     switch (ex.ResultCode)
                     {
                         // 認識できないデータベース形式 パスワード違い
-                        case SQLiteErrorCode.NotADatabase:
+                        case SQLiteErrorCode.NotADb:
                             Logger.LogFatal(ex.GetType().FullName + ":" + ex.Message + System.Environment.NewLine + ex.StackTrace);
                             Messages.ShowMessage("E002", DB_VNAME);
                             break;

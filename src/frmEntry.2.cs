@@ -214,7 +214,7 @@ namespace 遺失物管理プログラム
             //物件コードと合計金額がともに未入力ならエラー
             if (targetBuppinCode.Equals(string.Empty) && sumMoneyStr.Equals(string.Empty))
             {
-                Messages.ShowMessage("M024", null);
+                Messages.ShowMessage("M024", (string)null);
                 txt_1man.Focus();
                 return false;
             }
@@ -226,7 +226,7 @@ namespace 遺失物管理プログラム
                 // way as a missing one.
                 if (int.Parse(sumMoneyStr) <= 0)
                 {
-                    Messages.ShowMessage("M024", null);
+                    Messages.ShowMessage("M024", (string)null);
                     txt_1man.Focus();
                     return false;
                 }
@@ -235,7 +235,7 @@ namespace 遺失物管理プログラム
             //拾得場所の市町村コードのチェック
             if (!Check.checkCityCode(txt_FindTownCd.Text))
             {
-                Messages.ShowMessage("M030", null);
+                Messages.ShowMessage("M030", (string)null);
                 txt_FindTownCd.Focus();
                 return false;
             }
@@ -263,7 +263,7 @@ namespace 遺失物管理プログラム
                 if (!checkInputEntry()) return;
 
                 // 確認メッセージ
-                if (!Messages.ShowMessage("Q001", null)) return;
+                if (!Messages.ShowMessage("Q001", (string)null)) return;
 
                 // 処理
                 if (updDataShusei())
@@ -279,7 +279,7 @@ namespace 遺失物管理プログラム
                 //削除の場合
 
                 // 確認メッセージ
-                if (!Messages.ShowMessage("Q002", null)) return;
+                if (!Messages.ShowMessage("Q002", (string)null)) return;
 
                 if (delDataRogical())
                 {

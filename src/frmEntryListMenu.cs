@@ -301,7 +301,7 @@ namespace 遺失物管理プログラム
             sb.Append("Base.FindDate <= " + shtk_EdDate + "2359 AND ");
 
             //削除フラグ
-            sb.Append("Base.DelFlg = " + Program.masterDB.getMasterFValue("12") + " ");
+            sb.Append("Base.DelFlg = " + Program.masterDB.getMasterFValue("12", true) + " ");
             return sb.ToString();
         }
 
