@@ -18,30 +18,37 @@ namespace 遺失物管理プログラム.Tests
     static class Env
     {
         public static readonly string Bin = AppDomain.CurrentDomain.BaseDirectory;
-        public static readonly string Work = Path.Combine(Path.GetTempPath(), "lstmng-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+        static readonly string Root = Path.Combine(Path.GetTempPath(), "lstmng-tests-" + System.Diagnostics.Process.GetCurrentProcess().Id);
+        static int count;
+
+        /// <summary>This test's working folder (the program's paths are relative to it).</summary>
+        public static string Work { get; private set; }
 
         static Env()
         {
             log4net.Config.XmlConfigurator.Configure(new FileInfo(Path.Combine(Bin, "遺失物管理プログラム.exe.config")));
-            foreach (var dir in new[] { "conf", "template" })
-            {
-                Directory.CreateDirectory(Path.Combine(Work, dir));
-                foreach (var f in Directory.GetFiles(Path.Combine(Bin, dir)))
-                    File.Copy(f, Path.Combine(Work, dir, Path.GetFileName(f)), true);
-            }
-            Environment.CurrentDirectory = Work;
         }
 
-        /// <summary>Fresh databases and settings, opened the way Program.Main opens them.</summary>
+        /// <summary>
+        /// A new working folder with conf/, template/ and fresh copies of the shipped databases,
+        /// opened the way Program.Main opens them.
+        /// </summary>
         public static void Reset()
         {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             Program.dataDB.close();
             Program.masterDB.close();
             Program.masterDB = new dbMasterData();
+            if (Work != null) Directory.Delete(Work, true);
+            Work = Path.Combine(Root, (++count).ToString());
+            foreach (var dir in new[] { "conf", "template", "data" })
+            {
+                Directory.CreateDirectory(Path.Combine(Work, dir));
+                foreach (var f in Directory.GetFiles(Path.Combine(Bin, dir)))
+                    File.Copy(f, Path.Combine(Work, dir, Path.GetFileName(f)));
+            }
             Directory.CreateDirectory(Path.Combine(Work, "data", "backup"));
-            foreach (var db in new[] { "Data.db", "MasterData.db" })
-                File.Copy(Path.Combine(Bin, "data", db), Path.Combine(Work, "data", db), true);
-            File.Copy(Path.Combine(Bin, "conf", "KyotsuInf.xml"), Path.Combine(Work, "conf", "KyotsuInf.xml"), true);
+            Environment.CurrentDirectory = Work;
             Program.kyoutsuD = new KyoutsuDataRW();
             Assert.True(Program.dataDB.open());
             Assert.True(Program.masterDB.open());
@@ -101,16 +108,34 @@ namespace 遺失物管理プログラム.Tests
         readonly HashSet<Form> done = new HashSet<Form>();
         readonly Timer timer = new Timer { Interval = 30 };
         public readonly List<string> Seen = new List<string>();
+        bool busy;
+        Exception error;
 
         public Dialogs()
         {
+            done.UnionWith(Application.OpenForms.Cast<Form>());
             timer.Tick += (s, e) =>
             {
-                if (steps.Count == 0) return;
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                if (steps.Count == 0 || busy) return;
+                busy = true;
+                try
                 {
-                    if (done.Contains(f) || !f.Visible) continue;
-                    if (steps.Peek()(f)) { done.Add(f); steps.Dequeue(); return; }
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (done.Contains(f) || !f.Visible) continue;
+                        var step = steps.Peek();
+                        if (step(f)) { done.Add(f); steps.Dequeue(); return; }
+                    }
+                }
+                catch (Exception ex)
+                {
+                    error = ex;
+                    steps.Clear();
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                }
+                finally
+                {
+                    busy = false;
                 }
             };
             timer.Start();
@@ -149,11 +174,17 @@ namespace 遺失物管理プログラム.Tests
         {
             steps.Enqueue(f =>
             {
-                if (!(f is T)) return false;
+                if (!(f is T) || InLoad()) return false;
                 act((T)f);
                 return true;
             });
             return this;
+        }
+
+        /// <summary>True while a form's Load is still running (it may pump messages).</summary>
+        static bool InLoad()
+        {
+            return new System.Diagnostics.StackTrace().GetFrames().Any(fr => fr.GetMethod().Name == "OnLoad");
         }
 
         public int Pending { get { return steps.Count; } }
@@ -170,6 +201,7 @@ namespace 遺失物管理プログラム.Tests
         public void Dispose()
         {
             timer.Dispose();
+            if (error != null) throw new InvalidOperationException("a dialog step failed", error);
         }
     }
 }
