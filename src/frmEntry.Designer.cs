@@ -2236,7 +2236,6 @@ namespace 遺失物管理プログラム
             // 
             // cbo_DaihyouDaiCode
             // 
-            this.cbo_DaihyouDaiCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbo_DaihyouDaiCode.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cbo_DaihyouDaiCode.FormattingEnabled = true;
             this.cbo_DaihyouDaiCode.Location = new System.Drawing.Point(195, 20);
@@ -2257,7 +2256,6 @@ namespace 遺失物管理プログラム
             // 
             // cbo_DaihyouChuCode
             // 
-            this.cbo_DaihyouChuCode.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbo_DaihyouChuCode.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cbo_DaihyouChuCode.FormattingEnabled = true;
             this.cbo_DaihyouChuCode.Location = new System.Drawing.Point(385, 20);
@@ -2431,7 +2429,6 @@ namespace 遺失物管理プログラム
             // 
             // cbo_SonotaDaiCode1
             // 
-            this.cbo_SonotaDaiCode1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbo_SonotaDaiCode1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cbo_SonotaDaiCode1.FormattingEnabled = true;
             this.cbo_SonotaDaiCode1.Location = new System.Drawing.Point(195, 20);
@@ -2452,7 +2449,6 @@ namespace 遺失物管理プログラム
             // 
             // cbo_SonotaChuCode1
             // 
-            this.cbo_SonotaChuCode1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cbo_SonotaChuCode1.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
             this.cbo_SonotaChuCode1.FormattingEnabled = true;
             this.cbo_SonotaChuCode1.Location = new System.Drawing.Point(410, 20);

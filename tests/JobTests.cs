@@ -208,6 +208,9 @@ namespace 遺失物管理プログラム.Tests
             Env.Get<TextBox>(s, "txt_BunruiCd1S").Text = "3402";
             Assert.Equal("34:財布類", Env.Get<ComboBox>(s, "cbo_DaiBunrui1S").Text);
             Assert.Equal("02:小銭入れ", Env.Get<ComboBox>(s, "cbo_ChuBunrui1S").Text);
+            var dai1 = Env.Get<ComboBox>(s, "cbo_DaiBunrui1S");
+            dai1.SelectedIndex = dai1.FindString("40");
+            Assert.Equal("40", Env.Get<TextBox>(s, "txt_BunruiCd1S").Text);
             s.Close();
         }
 
