@@ -31,6 +31,27 @@ namespace 遺失物管理プログラム.Tests
             var f = new frmEntry();
             f.Show();
             Application.DoEvents();
+            return NewEntryOn(f);
+        }
+
+        /// <summary>A report saved from the screen as a user does: the save dialog confirmed, then E000 (Mono opens no .xls).</summary>
+        static NPOI.SS.UserModel.ISheet SaveReport(Form f, string button, string sheet)
+        {
+            var sfd = Env.Get<SaveFileDialog>(f, "sfdReport");
+            sfd.InitialDirectory = Env.Work;
+            using (var d = new Dialogs().Save().Answer())
+            {
+                Env.Click(f, button);
+                Assert.Equal(0, d.Pending);
+                Assert.Contains("(E000)", d.Seen.Single());
+            }
+            Assert.Equal(Env.Work, Path.GetDirectoryName(sfd.FileName));
+            using (var fs = File.OpenRead(sfd.FileName))
+                return new HSSFWorkbook(fs).GetSheet(sheet);
+        }
+
+        internal static frmEntry NewEntryOn(frmEntry f)
+        {
             Env.Get<MetDateTimePicker>(f, "dtp_FindDateT").Value = DateTime.Now;
             Env.Get<TextBox>(f, "txt_DaihyouObjCode").Text = "3401";
             Env.Get<ComboBox>(f, "cbo_DaihyouType").Text = "長財布";
@@ -123,17 +144,6 @@ namespace 遺失物管理プログラム.Tests
             }
             Assert.Equal(2, screens);
             menu.Close();
-        }
-
-        static frmEntry NewEntryOn(frmEntry f)
-        {
-            Env.Get<MetDateTimePicker>(f, "dtp_FindDateT").Value = DateTime.Now;
-            Env.Get<TextBox>(f, "txt_DaihyouObjCode").Text = "3401";
-            Env.Get<ComboBox>(f, "cbo_DaihyouType").Text = "長財布";
-            Env.Get<TextBox>(f, "txt_DaihyouItem").Text = "1";
-            Env.Get<ComboBox>(f, "cbo_DaihyouColor").Text = "黒";
-            Env.Get<ComboBox>(f, "cbo_DaihyouKbn").SelectedIndex = 0;
-            return f;
         }
 
         [Fact]
@@ -234,22 +244,11 @@ namespace 遺失物管理プログラム.Tests
             var f = NewEntry();
             Env.Get<TextBox>(f, "txt_1man").Text = "1";
             Register(f);
-            Env.Get<SaveFileDialog>(f, "sfdReport").InitialDirectory = Env.Work;
-            using (var d = new Dialogs().Save().Answer())
-            {
-                Env.Click(f, "btn_Azukari");
-                Assert.Equal(0, d.Pending);
-            }
-            string file = Env.Get<SaveFileDialog>(f, "sfdReport").FileName;
-            using (var fs = File.OpenRead(file))
-            {
-                var sh = new HSSFWorkbook(fs).GetSheet("預り書");
-                Assert.Equal("00001", sh.GetRow(2).GetCell(0).StringCellValue);
-                Assert.Equal("１０，０００円", sh.GetRow(7).GetCell(1).StringCellValue);
-                Assert.StartsWith("長財布　黒　１点", sh.GetRow(9).GetCell(1).StringCellValue);
-                Assert.True(sh.Protect);
-            }
-            Assert.Equal(Env.Work, Path.GetDirectoryName(file));
+            var sh = SaveReport(f, "btn_Azukari", "預り書");
+            Assert.Equal("00001", sh.GetRow(2).GetCell(0).StringCellValue);
+            Assert.Equal("１０，０００円", sh.GetRow(7).GetCell(1).StringCellValue);
+            Assert.StartsWith("長財布　黒　１点", sh.GetRow(9).GetCell(1).StringCellValue);
+            Assert.True(sh.Protect);
             f.Close();
         }
 
@@ -314,25 +313,14 @@ namespace 遺失物管理プログラム.Tests
             Program.dataDB.executeCommand("INSERT INTO Goods VALUES ('00001', 1, '2001', 'ハンドバッグ', '1', '', '1')");
             var l = new frmEntryListMenu();
             l.Show();
-            Env.Get<SaveFileDialog>(l, "sfdReport").InitialDirectory = Env.Work;
-            using (var d = new Dialogs().Save().Answer())
-            {
-                Env.Click(l, "btn_List");
-                Assert.Equal(0, d.Pending);
-            }
-            string file = Env.Get<SaveFileDialog>(l, "sfdReport").FileName;
-            using (var fs = File.OpenRead(file))
-            {
-                var sh = new HSSFWorkbook(fs).GetSheet("拾得物件一覧簿");
-                Assert.Equal("00001", sh.GetRow(3).GetCell(0).StringCellValue);
-                Assert.Equal("長財布（）黒1点" + Environment.NewLine + "ハンドバッグ 1点、現金", sh.GetRow(3).GetCell(1).StringCellValue);
-                Assert.Equal(find.ToString("yyyy年M月d日 HH:mm") + "頃", sh.GetRow(3).GetCell(2).StringCellValue);
-                Assert.Equal("東京都千代田区", sh.GetRow(3).GetCell(3).StringCellValue);
-                Assert.Equal("00002", sh.GetRow(4).GetCell(0).StringCellValue);
-                Assert.Null(sh.GetRow(5));
-                Assert.True(sh.Protect);
-            }
-            Assert.Equal(Env.Work, Path.GetDirectoryName(file));
+            var sh = SaveReport(l, "btn_List", "拾得物件一覧簿");
+            Assert.Equal("00001", sh.GetRow(3).GetCell(0).StringCellValue);
+            Assert.Equal("長財布（）黒1点" + Environment.NewLine + "ハンドバッグ 1点、現金", sh.GetRow(3).GetCell(1).StringCellValue);
+            Assert.Equal(find.ToString("yyyy年M月d日 HH:mm") + "頃", sh.GetRow(3).GetCell(2).StringCellValue);
+            Assert.Equal("東京都千代田区", sh.GetRow(3).GetCell(3).StringCellValue);
+            Assert.Equal("00002", sh.GetRow(4).GetCell(0).StringCellValue);
+            Assert.Null(sh.GetRow(5));
+            Assert.True(sh.Protect);
             l.Close();
         }
 
