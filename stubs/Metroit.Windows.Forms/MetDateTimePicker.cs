@@ -48,9 +48,8 @@ namespace Metroit.Windows.Forms
         {
             // A null value shows an empty box; otherwise the format the form asked for.
             base.CustomFormat = value == null ? " " : customFormat;
-            if (value == null) base.Format = DateTimePickerFormat.Custom;
-            else if (!string.IsNullOrWhiteSpace(customFormat)) base.Format = DateTimePickerFormat.Custom;
-            else base.Format = DateTimePickerFormat.Long;
+            bool custom = value == null || !string.IsNullOrWhiteSpace(customFormat);
+            base.Format = custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Long;
         }
 
         protected override void OnValueChanged(EventArgs e)
