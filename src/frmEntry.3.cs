@@ -467,20 +467,19 @@ namespace 遺失物管理プログラム
 		private void ChuBunruiKeyDown(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboShow, KeyEventArgs e, int idx) {
 
 			// イベント制御フラグ
-			BunruiEventControl(idx, true, false, true, false);
+			BunruiEventControl(idx, false, false, true, false);
 
 			if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) {
 				cboChu.SelectedItem = null;
 				cboShow.Items.Clear();
 				cboShow.SelectedItem = null;
 				cboShow.Text = String.Empty;
-				// ChuBunruiChanged reattaches the code box handler on exit, before this method
-				// reattaches the rest.
+				// ChuBunruiChanged detaches and reattaches the code box handler itself.
 				ChuBunruiChanged(txtCode, cboDai, cboChu, cboShow, idx);
 			}
 
             // イベント制御フラグ
-            BunruiEventControl(idx, true, false, true, true);
+            BunruiEventControl(idx, false, false, true, true);
 		}
 
 		/// <summary>

@@ -577,7 +577,7 @@ namespace 遺失物管理プログラム {
         /// <param name="e">キー押下イベント</param>
         /// <param name="idx">物件分類コードインデックス</param>
         private void ChuBunruiKeyDown(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, System.Windows.Forms.KeyEventArgs e, int idx) {
-            this.BunruiEventControl(idx, true, false, true, false);
+            this.BunruiEventControl(idx, false, false, true, false);
             //「Delete」または「Back」が押された場合
             if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) {
                 //分類コンボボックス初期化
@@ -585,7 +585,7 @@ namespace 遺失物管理プログラム {
                 //[物件の分類コード]変更
                 this.ChuBunruiChanged(txtCode, cboDai, cboChu, idx);
             }
-            this.BunruiEventControl(idx, true, false, true, true);
+            this.BunruiEventControl(idx, false, false, true, true);
         }
 
         /// <summary>

@@ -203,14 +203,8 @@ namespace 遺失物管理プログラム.Tests
             Assert.Equal("34:財布類", dai.Text);
             Assert.Equal("01:財布", chu.Text);
             Assert.Equal(2, Env.Get<ComboBox>(f, "cbo_DaihyouType").Items.Count);
-
-            dai.SelectedIndex = dai.FindString("20");
-            Assert.Equal("20", code.Text);
-            chu.SelectedIndex = chu.FindString("02");
-            Assert.Equal("2002", code.Text);
-            Env.Call(f, "cbo_DaihyouDaiCode_KeyDown", dai, new KeyEventArgs(Keys.Delete));
-            Assert.Equal("", code.Text);
-            Assert.Equal("", chu.Text);
+            PickDeleteAndPickAgain(f, "txt_DaihyouObjCode", "cbo_DaihyouDaiCode", "cbo_DaihyouChuCode");
+            Assert.Equal(2, Env.Get<ComboBox>(f, "cbo_DaihyouType").Items.Count);
             f.Close();
 
             var s = new frmSearchMenu();
@@ -218,10 +212,27 @@ namespace 遺失物管理プログラム.Tests
             Env.Get<TextBox>(s, "txt_BunruiCd1S").Text = "3402";
             Assert.Equal("34:財布類", Env.Get<ComboBox>(s, "cbo_DaiBunrui1S").Text);
             Assert.Equal("02:小銭入れ", Env.Get<ComboBox>(s, "cbo_ChuBunrui1S").Text);
-            var dai1 = Env.Get<ComboBox>(s, "cbo_DaiBunrui1S");
-            dai1.SelectedIndex = dai1.FindString("40");
-            Assert.Equal("40", Env.Get<TextBox>(s, "txt_BunruiCd1S").Text);
+            PickDeleteAndPickAgain(s, "txt_BunruiCd1S", "cbo_DaiBunrui1S", "cbo_ChuBunrui1S");
             s.Close();
+        }
+
+        /// <summary>Major and middle class picked, cleared by Delete in the middle then the major list, and picked again.</summary>
+        static void PickDeleteAndPickAgain(Form f, string codeBox, string daiBox, string chuBox)
+        {
+            var code = Env.Get<TextBox>(f, codeBox);
+            var dai = Env.Get<ComboBox>(f, daiBox);
+            var chu = Env.Get<ComboBox>(f, chuBox);
+            dai.SelectedIndex = dai.FindString("40");
+            chu.SelectedIndex = chu.FindString("01");
+            Assert.Equal("4001", code.Text);
+            Env.Call(f, chuBox + "_KeyDown", chu, new KeyEventArgs(Keys.Delete));
+            Assert.Equal("40", code.Text);
+            Env.Call(f, daiBox + "_KeyDown", dai, new KeyEventArgs(Keys.Delete));
+            Assert.Equal("", code.Text);
+            Assert.Equal("", chu.Text);
+            dai.SelectedIndex = dai.FindString("34");
+            chu.SelectedIndex = chu.FindString("01");
+            Assert.Equal("3401", code.Text);
         }
 
         [Fact]
