@@ -50,6 +50,8 @@ namespace Metroit.Windows.Forms
             base.CustomFormat = value == null ? " " : customFormat;
             bool custom = value == null || !string.IsNullOrWhiteSpace(customFormat);
             base.Format = custom ? DateTimePickerFormat.Custom : DateTimePickerFormat.Long;
+            // Mono's DateTimePicker does not redraw for a new format: the box is drawn again here.
+            Invalidate();
         }
 
         protected override void OnValueChanged(EventArgs e)
