@@ -2696,7 +2696,7 @@ namespace 遺失物管理プログラム
             this.KeyPreview = true;
             this.MinimumSize = new System.Drawing.Size(800, 400);
             this.Name = "frmEntry";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.WindowsDefaultLocation;
             this.Text = "拾得物件登録・照会";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmEntry_FormClosing);
             this.Load += new System.EventHandler(this.frmEntry_Load);

@@ -361,17 +361,22 @@ namespace 遺失物管理プログラム.Tests
         }
 
         [Fact]
-        public void Job12_EntryWindowSizeIsKept()
+        public void Job12_EntryWindowSizeAndPlaceAreKept()
         {
-            var f = new frmEntry();
-            f.Show();
-            f.Size = new Size(900, 650);
-            f.Close();
+            var menu = new frmMenu();
+            menu.Show();
+            Rectangle reopened = Rectangle.Empty;
+            using (var d = new Dialogs()
+                .On<frmEntry>(f => { f.Bounds = new Rectangle(40, 20, 900, 650); f.Close(); })
+                .On<frmEntry>(f => { reopened = f.Bounds; f.Close(); }))
+            {
+                Env.Click(menu, "btn_Entry");
+                Env.Click(menu, "btn_Entry");
+                Assert.Equal(0, d.Pending);
+            }
             Assert.Equal(new Size(900, 650), Properties.Settings.Default.frmEntrySize);
-            var g = new frmEntry();
-            g.Show();
-            Assert.Equal(new Size(900, 650), g.Size);
-            g.Close();
+            Assert.Equal(new Rectangle(40, 20, 900, 650), reopened);
+            menu.Close();
         }
 
         [Fact]
