@@ -22,7 +22,8 @@ namespace 遺失物管理プログラム {
 
         // オブジェクト破棄時にCloseし開いているシートを閉じる
         ~ExcelEdit() {
-            wb.Close();
+            // wb stays null when the constructor failed, for example on a missing template.
+            if (wb != null) wb.Close();
         }
 
         public void setValue(string sheet, string a1Str, string val) {
@@ -48,9 +49,12 @@ namespace 遺失物管理プログラム {
             ISheet sh = wb.GetSheet(sheet);
             IRow row = sh.GetRow(cellRef.Row) ?? sh.CreateRow(cellRef.Row);
             ICell cell = row.GetCell(cellRef.Col) ?? row.CreateCell(cellRef.Col);
-            // This changes the cell's existing style object, which may be shared with other cells,
-            // so their format changes too.
-            cell.CellStyle.DataFormat = wb.CreateDataFormat().GetFormat(format);
+            // The cell gets its own copy of its style, so cells that shared the style keep their
+            // format.
+            ICellStyle style = wb.CreateCellStyle();
+            style.CloneStyleFrom(cell.CellStyle);
+            style.DataFormat = wb.CreateDataFormat().GetFormat(format);
+            cell.CellStyle = style;
             cell.SetCellValue(val);
         }
 
@@ -142,8 +146,8 @@ namespace 遺失物管理プログラム {
                 }
 
             } catch (Exception ex) {
-                // Failures are logged and reported as false, not thrown.
-                Logger.LogError(ex.GetType().FullName + " : " + ex.Message + Environment.NewLine + ex.StackTrace);
+                // Failures are logged, shown as E000 and reported as false, not thrown.
+                Logger.LogError(ex);
                 ret = false;
             }
 

@@ -20,11 +20,13 @@ namespace 遺失物管理プログラム
         {
             if (File.Exists(KYOTSU_FILE))
             {
-                // A malformed file throws out of the constructor and leaves the stream open.
-                FileStream fs = new FileStream(KYOTSU_FILE, FileMode.Open);
-                XmlSerializer xs = new XmlSerializer(typeof(KyoutsuData));
-                info = (KyoutsuData)xs.Deserialize(fs);
-                fs.Close();
+                // A malformed file throws out of the constructor; using closes the stream first.
+                using (FileStream fs = new FileStream(KYOTSU_FILE, FileMode.Open))
+                {
+                    XmlSerializer xs = new XmlSerializer(typeof(KyoutsuData));
+                    info = (KyoutsuData)xs.Deserialize(fs);
+                    fs.Close();
+                }
 
                 exist = true;
             }

@@ -178,8 +178,8 @@ namespace 遺失物管理プログラム
                             break;
                     }
 
-                    // On failure conn keeps the unopened or failed connection object, so a later
-                    // open() call sees it as non-null and returns true without reconnecting.
+                    // The failed connection is released, so a later open() connects again.
+                    close();
                     return false;
                 }
             }
@@ -227,14 +227,17 @@ namespace 遺失物管理プログラム
             try
             {
                 //接続
-                SQLiteConnection bkup = new SQLiteConnection(sb.ToString());
-                bkup.Open();
+                // Only SQLiteException is caught; bkup is closed by using whether or not the
+                // backup throws.
+                using (SQLiteConnection bkup = new SQLiteConnection(sb.ToString()))
+                {
+                    bkup.Open();
 
-                //Methodeはmainと指定する２つはFalseだとバックアップができない
-                conn.BackupDatabase(bkup, "main", "main", -1, null, 0);
+                    //Methodeはmainと指定する２つはFalseだとバックアップができない
+                    conn.BackupDatabase(bkup, "main", "main", -1, null, 0);
 
-                // Only SQLiteException is caught, and bkup is not closed when the backup throws.
-                bkup.Close();
+                    bkup.Close();
+                }
             }
             catch (SQLiteException e)
             {

@@ -136,8 +136,8 @@ namespace 遺失物管理プログラム
                             break;
                     }
 
-                    // The connection field keeps its value after a failure, so a later open() call
-                    // skips the load and returns true; call close() first to retry.
+                    // The failed connection is released, so a later open() connects and loads again.
+                    close();
                     return false;
                 }
             }
@@ -166,6 +166,7 @@ namespace 遺失物管理プログラム
             finally
             {
                 conn = null;
+                masterF.Clear();
             }
 
         }

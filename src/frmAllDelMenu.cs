@@ -1,4 +1,5 @@
 using System;
+using System.Data.SQLite;
 using System.Text;
 using System.Windows.Forms;
 
@@ -102,16 +103,26 @@ namespace 遺失物管理プログラム
             // Base.AutoNo. If Base went first, the subquery would match nothing and the Goods rows
             // would be left behind.
             Program.dataDB.BeginTransaction();
+            try
+            {
+                // Goodsテーブルデータの一括削除
+                string goodsSql = sqlDeleteGoods();
+                Program.dataDB.executeCommand(goodsSql);
 
-            // Goodsテーブルデータの一括削除
-            string goodsSql = sqlDeleteGoods();
-            Program.dataDB.executeCommand(goodsSql);
+                // Baseテーブルデータの一括削除
+                string baseSql = sqlDeleteBase();
+                Program.dataDB.executeCommand(baseSql);
 
-            // Baseテーブルデータの一括削除
-            string baseSql = sqlDeleteBase();
-            Program.dataDB.executeCommand(baseSql);
-
-            Program.dataDB.Commit();
+                Program.dataDB.Commit();
+            }
+            catch (SQLiteException se)
+            {
+                // A failed delete or commit, for example on a busy database, is rolled back, so
+                // nothing is deleted.
+                Program.dataDB.Rollback();
+                Logger.LogFatal(se);
+                return;
+            }
 
             // 完了メッセージ
             Messages.ShowMessage("M015", cnt.ToString());

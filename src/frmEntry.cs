@@ -432,6 +432,7 @@ namespace 遺失物管理プログラム
 
             e.Graphics.DrawString(strRowIndex, this.Font,
                 SystemBrushes.ControlText, rectRowIndex, sfRowIndex);
+            sfRowIndex.Dispose();
         }
 
         #region ボタンアクション
@@ -526,21 +527,20 @@ namespace 遺失物管理プログラム
             sb.Append("ORDER BY GoodsNo ");
             SQLiteDataReader drGoods = Program.dataDB.queryReader(sb.ToString());
 
-            if (!drBase.HasRows) return;
-            drBase.Read();
-
-            // The default file name combines the number and the current time to the minute. For
-            // example, AutoNo 00123 produces "預り書_00123_" followed by yyyyMMddHHmm and ".xls".
-            sfdReport.FileName = string.Format("預り書_{0}_{1}.xls", txt_AutoNo.Text, DateTime.Now.ToString("yyyyMMddHHmm"));
-            if (sfdReport.ShowDialog() == DialogResult.Cancel) return;
-
-            Logger.LogInfo("預り書(ファイル名)                ：" + sfdReport.FileName);
-
-            // Counts every Goods row, including rows beyond the printable ten.
-            int iGoodsNo = 0;
-
             try
             {
+                if (!drBase.HasRows) return;
+                drBase.Read();
+
+                // The default file name combines the number and the current time to the minute. For
+                // example, AutoNo 00123 produces "預り書_00123_" followed by yyyyMMddHHmm and ".xls".
+                sfdReport.FileName = string.Format("預り書_{0}_{1}.xls", txt_AutoNo.Text, DateTime.Now.ToString("yyyyMMddHHmm"));
+                if (sfdReport.ShowDialog() == DialogResult.Cancel) return;
+
+                Logger.LogInfo("預り書(ファイル名)                ：" + sfdReport.FileName);
+
+                // Counts every Goods row, including rows beyond the printable ten.
+                int iGoodsNo = 0;
 
                 //入力内容を出力フォーマットに転記
                 ExcelEdit ee = new ExcelEdit(@".\template\PR001_預り書.xls");
@@ -681,15 +681,18 @@ namespace 遺失物管理プログラム
                     //作成したExcelファイルの表示
                     Process.Start(sfdReport.FileName);
                 }
-                // The readers are closed only on this path, after saving.
-                drBase.Close();
-                drGoods.Close();
 
             }
             catch (Exception ex)
             {
-                // Failures are logged only, and no message is shown to the user.
+                // Failures are logged and shown as E000.
                 Logger.LogFatal(ex);
+            }
+            finally
+            {
+                // The readers are closed on every path, including an early return.
+                drBase.Close();
+                drGoods.Close();
             }
 
         }

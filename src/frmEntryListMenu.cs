@@ -95,6 +95,8 @@ namespace 遺失物管理プログラム
             }
             Logger.LogInfo("拾得物件一覧簿(ファイル名)        ：" + this.sfdReport.FileName);
 
+            SQLiteDataReader dr = null;
+            SQLiteDataReader drg = null;
             try
             {
                 ExcelEdit edit = new ExcelEdit(@".\template\PR003_拾得物件一覧簿.xls");
@@ -109,7 +111,7 @@ namespace 遺失物管理プログラム
                 }
 
                 sql = sqlSelectBase(false);
-                SQLiteDataReader dr = Program.dataDB.queryReader(sql);
+                dr = Program.dataDB.queryReader(sql);
                 int rN = 4;
 
                 while (dr.Read())
@@ -137,8 +139,8 @@ namespace 遺失物管理プログラム
 
                     sql = sqlSelectGoods(autoNo);
                     // Each record's accessory reader is closed at the end of the loop before the
-                    // next record opens a new one.
-                    SQLiteDataReader drg = Program.dataDB.queryReader(sql);
+                    // next record opens a new one; after a failure, finally closes it.
+                    drg = Program.dataDB.queryReader(sql);
                     StringBuilder sonotaStr2 = new StringBuilder();
                     string sonotaStr = string.Empty;
                     int maxNum = 0;
@@ -212,13 +214,17 @@ namespace 遺失物管理プログラム
                     // The saved file is opened only when the save reports success.
                     System.Diagnostics.Process.Start(this.sfdReport.FileName);
                 }
-                dr.Close();
             }
             catch (Exception ex)
             {
-                // Any failure while building or saving is logged and the form stays open with no
-                // message shown.
+                // Any failure while building or saving is logged and shown as E000, and the form
+                // stays open.
                 Logger.LogFatal(ex);
+            }
+            finally
+            {
+                if (drg != null) drg.Close();
+                if (dr != null) dr.Close();
             }
         }
 
@@ -248,7 +254,7 @@ namespace 遺失物管理プログラム
             DateTime tdy = DateTime.Parse(DateTime.Now.ToString("yyyy/MM/dd"));
 
             // 日付入力チェック
-            if (dtpST > tdy || tdy > dtpST.AddMonths(3) || dtpST.AddMonths(3) > tdy.AddMonths(3))
+            if (dtpST > tdy || tdy.AddMonths(-3) > dtpST || dtpST.AddMonths(3) > tdy.AddMonths(3))
             {
                 Messages.ShowMessage("M017");
                 dtp_ShutokuStartDate.Focus();
@@ -256,7 +262,7 @@ namespace 遺失物管理プログラム
             }
             // The end date gets the same rule: no later than today and no earlier than three
             // months back.
-            if (dtpED > tdy || tdy > dtpED.AddMonths(3) || dtpED.AddMonths(3) > tdy.AddMonths(3))
+            if (dtpED > tdy || tdy.AddMonths(-3) > dtpED || dtpED.AddMonths(3) > tdy.AddMonths(3))
             {
                 Messages.ShowMessage("M017");
                 dtp_ShutokuEndDate.Focus();

@@ -115,6 +115,7 @@ namespace 遺失物管理プログラム {
             // This form stays hidden while the entry screen is open as a modal dialog, and it
             // reappears when that screen closes.
             frmEntry.ShowDialog();
+            frmEntry.Dispose();
             this.Show();
 
             // メニュー画面以外からメニュー画面へ戻る時
@@ -715,7 +716,10 @@ namespace 遺失物管理プログラム {
             }
 
             // 合計金額(終わり)
-            this.txt_HighMoneyS.Text = this.txt_HighMoneyS.Text.TrimStart(new char[] { '0' });
+            // An upper bound of zero stays "0", so its condition is kept.
+            if (!this.txt_HighMoneyS.Text.Equals(string.Empty)) {
+                this.txt_HighMoneyS.Text = this.txt_HighMoneyS.Text.TrimStart(new char[] { '0' }).PadLeft(1, '0');
+            }
             string moneyHighIn = this.txt_HighMoneyS.Text;
             if (!moneyHighIn.Equals(string.Empty)) {
                 select.Append("AND cast(Base.TotalMoney as int) <= " + moneyHighIn + " ");

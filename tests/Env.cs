@@ -38,7 +38,6 @@ namespace 遺失物管理プログラム.Tests
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
             Program.dataDB.close();
             Program.masterDB.close();
-            Program.masterDB = new dbMasterData();
             if (Work != null) Directory.Delete(Work, true);
             Work = Path.Combine(Root, (++count).ToString());
             foreach (var dir in new[] { "conf", "template", "data" })

@@ -266,19 +266,25 @@ namespace 遺失物管理プログラム.Tests
         [Fact]
         public void Job08_SearchOpensLookupWithMatchesNewestFirst()
         {
-            Env.AddRecord("00001", "1", DateTime.Now);
-            Env.AddRecord("00002", "1", DateTime.Now);
+            Env.AddRecord("00001", "1", DateTime.Now, money: "0");
+            Env.AddRecord("00002", "1", DateTime.Now, money: "5000");
             Env.AddRecord("00003", "2", DateTime.Now);
             Env.AddRecord("00004", "1", DateTime.Now, delFlg: "1");
             var s = new frmSearchMenu();
             s.Show();
-            List<string> found = null;
-            using (var d = new Dialogs().On<frmEntry>(f => { found = f.searchResult; f.Close(); }))
+            Func<List<string>> search = () =>
             {
-                Env.Click(s, "btn_SerchS");
-                Assert.Equal(0, d.Pending);
-            }
-            Assert.Equal(new[] { "00002", "00001" }, found);
+                List<string> found = null;
+                using (var d = new Dialogs().On<frmEntry>(f => { found = f.searchResult; f.Close(); }))
+                {
+                    Env.Click(s, "btn_SerchS");
+                    Assert.Equal(0, d.Pending);
+                }
+                return found;
+            };
+            Assert.Equal(new[] { "00002", "00001" }, search());
+            Env.Get<TextBox>(s, "txt_HighMoneyS").Text = "0";
+            Assert.Equal(new[] { "00001" }, search());
             s.Close();
         }
 
@@ -348,6 +354,22 @@ namespace 遺失物管理プログラム.Tests
             Env.Get<CheckBox>(a, "chk_TeishutuD").Checked = true;
             Env.Get<CheckBox>(a, "chk_HokanD").Checked = true;
             Env.Get<MetDateTimePicker>(a, "dtp_EndDate").Value = DateTime.Now.AddMonths(-4);
+            // While another reader holds the file, the delete fails: E000, and nothing is deleted or left in a transaction.
+            Env.Get<SQLiteConnection>(Program.dataDB, "conn").DefaultTimeout = 1;
+            using (var other = new SQLiteConnection("Data Source=data/Data.db;Password=<DB_PASSWORD>"))
+            {
+                other.Open();
+                using (var reader = new SQLiteCommand("SELECT * FROM Base", other).ExecuteReader())
+                using (var d = new Dialogs().Answer(DialogResult.Yes).Answer())
+                {
+                    reader.Read();
+                    Env.Click(a, "btn_AllDelD");
+                    Assert.Contains("(E000)", d.Seen[1]);
+                }
+            }
+            Assert.Equal(3L, Env.Scalar("SELECT count(*) FROM Base"));
+            Assert.Equal(1L, Env.Scalar("SELECT count(*) FROM Goods"));
+            foreach (var b in Directory.GetFiles(Path.Combine(Env.Work, "data", "backup"))) File.Delete(b);
             using (var d = new Dialogs().Answer(DialogResult.Yes).Answer())
             {
                 Env.Click(a, "btn_AllDelD");

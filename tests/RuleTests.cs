@@ -106,16 +106,30 @@ namespace 遺失物管理プログラム.Tests
         public void Databases_MissingOrWrongKeyShowE002()
         {
             Program.dataDB.close();
-            File.Copy(Path.Combine(Env.Work, "data", "MasterData.db"), Path.Combine(Env.Work, "data", "Data.db"), true);
+            string data = Path.Combine(Env.Work, "data", "Data.db"), master = Path.Combine(Env.Work, "data", "MasterData.db");
+            File.Move(data, data + ".keep");
+            File.Copy(master, data);
             bool opened = true;
             var seen = Shown(() => opened = Program.dataDB.open());
             Assert.False(opened);
             Assert.Contains("届出情報", seen.Single());
+            // Once the file is right, a new open connects for real.
+            File.Delete(data);
+            File.Move(data + ".keep", data);
+            Assert.True(Program.dataDB.open());
+            Assert.Equal(0L, Env.Scalar("SELECT count(*) FROM Base"));
 
-            File.Delete(Path.Combine(Env.Work, "data", "MasterData.db"));
-            seen = Shown(() => opened = new dbMasterData().open());
+            // Closed and opened again, the master data loads once more.
+            Program.masterDB.close();
+            Assert.True(Program.masterDB.open());
+            var masterDB = new dbMasterData();
+            File.Move(master, master + ".keep");
+            seen = Shown(() => opened = masterDB.open());
             Assert.False(opened);
             Assert.Contains("マスターデータ", seen.Single());
+            File.Move(master + ".keep", master);
+            Assert.True(masterDB.open());
+            Assert.Equal("1", masterDB.getMasterFValue("01", true));
         }
 
         [Fact]
@@ -172,7 +186,25 @@ namespace 遺失物管理プログラム.Tests
                 Assert.Equal("新しい行", sh.GetRow(8).GetCell(0).StringCellValue);
                 Assert.True(sh.Protect);
             }
-            Assert.False(new ExcelEdit(PR003.TEMP_FILE).save(Path.Combine(Env.Work, "none", "out.xls")));
+            bool saved = true;
+            Assert.Contains("(E000)", Shown(() => saved = new ExcelEdit(PR003.TEMP_FILE).save(Path.Combine(Env.Work, "none", "out.xls"))).Single());
+            Assert.False(saved);
+
+            // A date's format goes to that cell alone, not to the cells that shared its style.
+            ee = new ExcelEdit(PR003.TEMP_FILE);
+            ee.setValue(PR003.SHEET_NAME, "C4", new DateTime(2026, 12, 1), "yyyy/mm/dd");
+            ee.save(file);
+            using (var fs = File.OpenRead(file))
+            {
+                var sh = new HSSFWorkbook(fs).GetSheet(PR003.SHEET_NAME);
+                Assert.Equal("yyyy/mm/dd", sh.GetRow(3).GetCell(2).CellStyle.GetDataFormatString());
+                Assert.NotEqual("yyyy/mm/dd", sh.GetRow(3).GetCell(3).CellStyle.GetDataFormatString());
+            }
+
+            // A missing template fails in the constructor; the object left behind is finalized without harm.
+            Assert.Throws<FileNotFoundException>(() => new ExcelEdit("none.xls"));
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
         }
 
         [Fact]
