@@ -2,6 +2,21 @@ namespace 遺失物管理プログラム
 {
     partial class frmEntry
     {
+        /// <summary>
+        /// 使用中のリソースをすべてクリーンアップします。
+        /// </summary>
+        /// <param name="disposing">マネージド リソースを破棄する場合は true を指定し、それ以外の場合は false です。</param>
+        protected override void Dispose(bool disposing)
+        {
+            // components is created only when the designer adds non-visual components, so it can
+            // be null here.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
         #region Windows フォーム デザイナで生成されたコード
 
         /// <summary>
@@ -2756,6 +2771,231 @@ namespace 遺失物管理プログラム
             this.ResumeLayout(false);
             this.PerformLayout();
         }
+
+        #endregion
+
+        #region コントロール
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.StatusBar statusBar1;
+        private System.Windows.Forms.Button btn_Jikko;
+        private System.Windows.Forms.Button btn_Serch;
+        private System.Windows.Forms.Button btn_Menu;
+        private System.Windows.Forms.Button btn_Azukari;
+        private System.Windows.Forms.Label lblTitle;
+        private System.Windows.Forms.SplitContainer scEntry;
+        private System.Windows.Forms.Button btn_SpinNext;
+        private System.Windows.Forms.TextBox txt_OutputNo;
+        private System.Windows.Forms.Label lbl_OutputNo;
+        private System.Windows.Forms.TextBox txt_ArrangeNo;
+        private System.Windows.Forms.Label label2;
+        private System.Windows.Forms.TextBox txt_AutoNo;
+        private System.Windows.Forms.Button btn_SpinPrev;
+        private System.Windows.Forms.Panel grp_process;
+        private System.Windows.Forms.RadioButton opt_Delete;
+        private System.Windows.Forms.RadioButton opt_Shusei;
+        private System.Windows.Forms.Panel grp_Entry;
+        private System.Windows.Forms.RadioButton opt_EntryH;
+        private System.Windows.Forms.RadioButton opt_EntryT;
+        private System.Windows.Forms.Label label1;
+        private System.Windows.Forms.TableLayoutPanel tlp_Entry;
+        private System.Windows.Forms.Panel pnl_Row1;
+        private System.Windows.Forms.Label label7;
+        private System.Windows.Forms.Label label6;
+        private System.Windows.Forms.Label label5;
+        private System.Windows.Forms.Label label4;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_SendPoliceDate_f;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_SendPoliceDate_t;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_OutputDate_f;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_OutputDate_t;
+        private System.Windows.Forms.Label lbl_Shutoku;
+        private System.Windows.Forms.Panel pnl_Row2;
+        private System.Windows.Forms.Label label38;
+        private System.Windows.Forms.TextBox txt_FindPlaceNm;
+        private System.Windows.Forms.Label label37;
+        private System.Windows.Forms.Label lbl_Baikyaku;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_FindDateD;
+        private System.Windows.Forms.Label label34;
+        private System.Windows.Forms.Label label33;
+        private System.Windows.Forms.ComboBox cbo_FindPlaceCd;
+        private System.Windows.Forms.TextBox txt_FindTownCd;
+        private System.Windows.Forms.Label label35;
+        private System.Windows.Forms.Label label32;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_FindDateT;
+        private System.Windows.Forms.TextBox txt_FindPlaceAdd;
+        private System.Windows.Forms.Panel pnl_Row3;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_FindKouhuDateT;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_FindKouhuDateD;
+        private System.Windows.Forms.Label label36;
+        private System.Windows.Forms.Panel pnl_Row6;
+        private System.Windows.Forms.Panel grp_HadakaMoney;
+        private System.Windows.Forms.RadioButton opt_HadakaMoneyN;
+        private System.Windows.Forms.RadioButton opt_HadakaMoneyY;
+        private System.Windows.Forms.Label label46;
+        private System.Windows.Forms.GroupBox grp_Finder_s;
+        private System.Windows.Forms.ComboBox cbo_KenriHoukiCd_s;
+        private System.Windows.Forms.ComboBox cbo_NmKokutiCd_s;
+        private System.Windows.Forms.Label label47;
+        private System.Windows.Forms.Label label48;
+        private System.Windows.Forms.GroupBox grp_Finder_i;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_KenriHoukiDate_i;
+        private System.Windows.Forms.ComboBox cbo_KenriHoukiCd_i;
+        private System.Windows.Forms.ComboBox cbo_NmKokutiCd_i;
+        private System.Windows.Forms.Label label45;
+        private System.Windows.Forms.Label label44;
+        private System.Windows.Forms.Label label43;
+        private System.Windows.Forms.Panel pnl_Row7;
+        private System.Windows.Forms.ComboBox cbo_ValuableObjCd;
+        private System.Windows.Forms.Label label49;
+        private System.Windows.Forms.Panel pnl_Row8;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Label label100;
+        private System.Windows.Forms.Label label101;
+        private System.Windows.Forms.TextBox txt_KoyuNo3;
+        private System.Windows.Forms.TextBox txt_KanjiNm3;
+        private System.Windows.Forms.TextBox txt_KanaNm3;
+        private System.Windows.Forms.Label label102;
+        private System.Windows.Forms.Label label97;
+        private System.Windows.Forms.Label label98;
+        private System.Windows.Forms.TextBox txt_KoyuNo2;
+        private System.Windows.Forms.TextBox txt_KanjiNm2;
+        private System.Windows.Forms.TextBox txt_KanaNm2;
+        private System.Windows.Forms.Label label99;
+        private System.Windows.Forms.Label label96;
+        private System.Windows.Forms.Label label95;
+        private System.Windows.Forms.Label label94;
+        private System.Windows.Forms.Label label93;
+        private System.Windows.Forms.Label label92;
+        private System.Windows.Forms.TextBox txt_KoyuNo1;
+        private System.Windows.Forms.TextBox txt_KanjiNm1;
+        private System.Windows.Forms.TextBox txt_KanaNm1;
+        private System.Windows.Forms.Label label91;
+        private System.Windows.Forms.TextBox txt_bikou;
+        private System.Windows.Forms.Label label51;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.Label label88;
+        private System.Windows.Forms.TextBox txt_TotalMoney;
+        private System.Windows.Forms.Label label89;
+        private System.Windows.Forms.Label label83;
+        private System.Windows.Forms.TextBox txt_MemorialCoinSum;
+        private System.Windows.Forms.Label label84;
+        private System.Windows.Forms.TextBox txt_MemorialCoin;
+        private System.Windows.Forms.Label label85;
+        private System.Windows.Forms.Label label80;
+        private System.Windows.Forms.TextBox txt_1enSum;
+        private System.Windows.Forms.Label label81;
+        private System.Windows.Forms.TextBox txt_1en;
+        private System.Windows.Forms.Label label82;
+        private System.Windows.Forms.Label label77;
+        private System.Windows.Forms.TextBox txt_5enSum;
+        private System.Windows.Forms.Label label78;
+        private System.Windows.Forms.TextBox txt_5en;
+        private System.Windows.Forms.Label label79;
+        private System.Windows.Forms.Label label74;
+        private System.Windows.Forms.TextBox txt_juSum;
+        private System.Windows.Forms.Label label75;
+        private System.Windows.Forms.TextBox txt_ju;
+        private System.Windows.Forms.Label label76;
+        private System.Windows.Forms.Label label71;
+        private System.Windows.Forms.TextBox txt_5juSum;
+        private System.Windows.Forms.Label label72;
+        private System.Windows.Forms.TextBox txt_5ju;
+        private System.Windows.Forms.Label label73;
+        private System.Windows.Forms.Label label68;
+        private System.Windows.Forms.TextBox txt_hyakuSum;
+        private System.Windows.Forms.Label label69;
+        private System.Windows.Forms.TextBox txt_hyaku;
+        private System.Windows.Forms.Label label70;
+        private System.Windows.Forms.Label label65;
+        private System.Windows.Forms.TextBox txt_5hyakuSum;
+        private System.Windows.Forms.Label label66;
+        private System.Windows.Forms.TextBox txt_5hyaku;
+        private System.Windows.Forms.Label label67;
+        private System.Windows.Forms.Label label62;
+        private System.Windows.Forms.TextBox txt_senSum;
+        private System.Windows.Forms.Label label63;
+        private System.Windows.Forms.TextBox txt_sen;
+        private System.Windows.Forms.Label label64;
+        private System.Windows.Forms.Label label59;
+        private System.Windows.Forms.TextBox txt_2senSum;
+        private System.Windows.Forms.Label label60;
+        private System.Windows.Forms.TextBox txt_2sen;
+        private System.Windows.Forms.Label label61;
+        private System.Windows.Forms.Label label56;
+        private System.Windows.Forms.TextBox txt_5senSum;
+        private System.Windows.Forms.Label label57;
+        private System.Windows.Forms.TextBox txt_5sen;
+        private System.Windows.Forms.Label label58;
+        private System.Windows.Forms.Label label55;
+        private System.Windows.Forms.TextBox txt_1manSum;
+        private System.Windows.Forms.Label label54;
+        private System.Windows.Forms.TextBox txt_1man;
+        private System.Windows.Forms.Label label53;
+        private System.Windows.Forms.Panel pnl_Row4;
+        private System.Windows.Forms.Label label39;
+        private System.Windows.Forms.Panel grp_FinderCd;
+        private System.Windows.Forms.RadioButton opt_FinderCd_i;
+        private System.Windows.Forms.RadioButton opt_FinderCd_s;
+        private System.Windows.Forms.Panel pnl_Row5;
+        private System.Windows.Forms.Label label42;
+        private System.Windows.Forms.TextBox txt_FinderNm;
+        private System.Windows.Forms.Label label41;
+        private System.Windows.Forms.TextBox txt_FinderAdd;
+        private System.Windows.Forms.TextBox txt_FinderTel;
+        private System.Windows.Forms.Label label40;
+        private System.Windows.Forms.Label label104;
+        private System.Windows.Forms.ComboBox cbo_DaihyouType;
+        private System.Windows.Forms.Label label103;
+        private System.Windows.Forms.Label label90;
+        private System.Windows.Forms.Label label52;
+        private System.Windows.Forms.ComboBox cbo_DaihyouChuCode;
+        private System.Windows.Forms.ComboBox cbo_DaihyouDaiCode;
+        private System.Windows.Forms.TextBox txt_DaihyouObjCode;
+        private System.Windows.Forms.Label label108;
+        private System.Windows.Forms.TextBox txt_DaihyouTokucho;
+        private System.Windows.Forms.Label label107;
+        private System.Windows.Forms.Label label106;
+        private System.Windows.Forms.Label label105;
+        private System.Windows.Forms.TextBox txt_DaihyouItem;
+        private System.Windows.Forms.Label label110;
+        private System.Windows.Forms.TextBox txt_SonotaTokucho1;
+        private System.Windows.Forms.Label label112;
+        private System.Windows.Forms.Label label113;
+        private System.Windows.Forms.TextBox txt_SonotaItem1;
+        private System.Windows.Forms.Label label114;
+        private System.Windows.Forms.ComboBox cbo_SonotaType1;
+        private System.Windows.Forms.Label label115;
+        private System.Windows.Forms.Label label116;
+        private System.Windows.Forms.Label label117;
+        private System.Windows.Forms.ComboBox cbo_SonotaChuCode1;
+        private System.Windows.Forms.ComboBox cbo_SonotaDaiCode1;
+        private System.Windows.Forms.TextBox txt_SonotaObjCode1;
+        private System.Windows.Forms.GroupBox grp_Daihyou;
+        private System.Windows.Forms.GroupBox grp_Sonota;
+        private System.Windows.Forms.CheckBox chk_LicenseChk3;
+        private System.Windows.Forms.CheckBox chk_LicenseChk2;
+        private System.Windows.Forms.CheckBox chk_LicenseChk1;
+        private System.Windows.Forms.ComboBox cbo_DaihyouColor;
+        private System.Windows.Forms.Label label3;
+        private System.Windows.Forms.ComboBox cbo_DaihyouKbn;
+        private System.Windows.Forms.Button btn_SonotaDel;
+        private System.Windows.Forms.Button btn_SonotaUpd;
+        private System.Windows.Forms.Button btn_SonotaAdd;
+        private System.Windows.Forms.Label label86;
+        private System.Windows.Forms.ComboBox cbo_SonotaKbn1;
+        private System.Windows.Forms.DataGridView dgvSonota;
+        private System.Windows.Forms.Button btn_Entry;
+        private System.Windows.Forms.Button btn_Continue;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaObjCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaDaiCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaChuCode;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaType;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaItem;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaTokucho;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaKbn;
+        private System.Windows.Forms.DataGridViewTextBoxColumn txt_SonotaKbnCd;
+        private System.Windows.Forms.SaveFileDialog sfdReport;
+        private System.Windows.Forms.Label label8;
 
         #endregion
     }

@@ -10,7 +10,6 @@ namespace 遺失物管理プログラム
 {
     public partial class frmEntry : Form
     {
-        #region button
         /// <summary>
         /// データを変更登録する
         /// </summary>
@@ -387,194 +386,315 @@ namespace 遺失物管理プログラム
             }
         }
 
+
         /// <summary>
-        /// 追加 ボタンをクリックする
+        /// 遺失物管理番号からデータを表示する
         /// </summary>
-        private void btn_SonotaAdd_Click(object sender, EventArgs e)
-        {
-            // Leading zeros are stripped before validation, so "05" is checked and stored as "5".
-            // An input of "00" becomes empty and then fails the required check.
-            txt_SonotaItem1.Text = txt_SonotaItem1.Text.TrimStart(new char[] { '0' });
-            if (!checkInputSonota())
-            {
-                return;
+        /// <param name="autoNo"></param>
+        private void selData(String autoNo) {
+            
+            // Single quotes are doubled so that a number containing an apostrophe stays inside the
+            // SQL string literal; a null number is treated as an empty one and matches no row
+            // unless AutoNo is stored empty.
+            String safeAutoNo = (autoNo ?? String.Empty).Replace("'", "''");
+
+            StringBuilder strSQL = new StringBuilder();
+
+            strSQL.Append("SELECT * FROM Base ");
+            strSQL.Append("WHERE AutoNo = '" + safeAutoNo + "' ");
+            SQLiteDataReader drB = Program.dataDB.queryReader(strSQL.ToString());
+
+            strSQL = new StringBuilder();
+            strSQL.Append("SELECT * FROM Goods ");
+            strSQL.Append("WHERE AutoNo = '" + safeAutoNo + "' ");
+            strSQL.Append("ORDER BY GoodsNo ");
+            SQLiteDataReader drG = Program.dataDB.queryReader(strSQL.ToString());
+
+            // Both readers are handed over still open, because setData reads from them; they are
+            // closed only after it returns.
+            setData(drB, drG);
+            drB.Close();
+            drG.Close();
+
+            // 【実行】ボタン
+            btn_Jikko.Visible = true;
+
+            // 【前へ移動】ボタン
+            btn_SpinPrev.Enabled = true;
+            // The first result disables "previous"; curIdxSearchResult is read here as the
+            // position of the shown record within searchResult, so it must be set before this
+            // method is called.
+            if (curIdxSearchResult == 0) {						// 先頭
+                btn_SpinPrev.Enabled = false;
             }
-            // The value order here defines the grid columns read by updDataShusei and
-            // dgvSonota_CellClick. Column 6 holds the category display text and column 7 its key.
-            dgvSonota.Rows.Add(new string[] {
-                    txt_SonotaObjCode1.Text,
-                    cbo_SonotaDaiCode1.Text,
-                    cbo_SonotaChuCode1.Text,
-                    cbo_SonotaType1.Text,
-                    txt_SonotaItem1.Text,
-                    txt_SonotaTokucho1.Text,
-                    ((CmbObject)cbo_SonotaKbn1.SelectedItem).Value,
-                    ((CmbObject)cbo_SonotaKbn1.SelectedItem).KeyStr
+
+            // 【次へ移動】ボタン
+            btn_SpinNext.Enabled = true;
+            // The last result disables "next"; with an empty search result Count - 1 is -1, which
+            // an index of 0 never equals, so "next" stays enabled in that case.
+            if (curIdxSearchResult == searchResult.Count - 1) {	// 末尾
+                btn_SpinNext.Enabled = false;
+            }
+        }
+
+        /// <summary>
+        /// 物品管理Noを取得する
+        /// </summary>
+        /// <returns></returns>
+        private string getAutoNo() {
+            String autoNo = "00001";
+
+            // 遺失物管理番号の最大値で問い合わせ
+            StringBuilder strSQL = new StringBuilder();
+            strSQL.Append("SELECT MAX(AutoNo) ");
+            strSQL.Append("FROM Base ");
+            Object ret = Program.dataDB.queryObject(strSQL.ToString());
+
+            // MAX over an empty table yields no value, which is taken here to print as an empty
+            // string; in that case the first number "00001" is kept.
+            if (!ret.ToString().Equals(String.Empty)) {
+                // Parsing assumes every stored AutoNo is numeric; a non-numeric maximum throws a
+                // FormatException here.
+                int autoNoSeq = int.Parse(ret.ToString());
+                // The next number is padded to five digits, so a maximum of "00041" gives "00042";
+                // past 99999 the result grows to six digits and then sorts below shorter strings
+                // if AutoNo is stored as text.
+                autoNo = (autoNoSeq + 1).ToString("D5");
+            }
+
+            return autoNo;
+        }
+
+        /// <summary>
+        /// DBに登録する
+        /// </summary>
+        /// <returns></returns>
+        private bool insData() {
+            List<SQLiteParameter> paramList = new List<SQLiteParameter>();
+            List<String> keyList = new List<string>();
+            try {
+
+                // Both the Base row and its Goods rows are written inside this single transaction,
+                // so either the whole record is saved or, on a SQLiteException, none of it is.
+                Program.dataDB.BeginTransaction();
+
+                // 「遺失物件・基本情報表」へ登録処理
+                keyList = new List<string>();
+                paramList = new List<SQLiteParameter>();
+                keyList.Add("AutoNo"); paramList.Add(Converter.paramTb("AutoNo", this.txt_AutoNo));					// 遺失物管理番号
+                keyList.Add("ArrangeNo"); paramList.Add(Converter.paramTb("ArrangeNo", this.txt_ArrangeNo));			// 整理番号
+                // The record-slip and receipt-slip output flags both start from the master value
+                // for category "02" with false, so a new record is stored as not yet printed.
+                keyList.Add("OutputFlgT"); paramList.Add(Converter.param("OutputFlgT", DbType.String, Program.masterDB.getMasterFValue("02", false)));	// 記録票出力フラグ
+                keyList.Add("OutputFlgF"); paramList.Add(Converter.param("OutputFlgF", DbType.String, Program.masterDB.getMasterFValue("02", false)));	// 受付票出力フラグ
+                String entry = Program.masterDB.getMasterFValue("01", this.opt_EntryT.Checked);					// 拾得・遺失区分
+                keyList.Add("Entry"); paramList.Add(Converter.param("Entry", DbType.String, entry));					// 拾得・遺失区分
+                // A new record always starts with progress state 5.
+                keyList.Add("Process"); paramList.Add(Converter.param("Process", DbType.String, 5.ToString()));	// 進捗状況
+
+                // 拾得日時
+                keyList.Add("FindDate");
+                String date = Converter.cnvDtp2YYYYMMDD(this.dtp_FindDateD);	// 年月日
+                String time = Converter.cnvDtp2HHmm(this.dtp_FindDateT);		// 時分秒
+                // The date and time pickers are stored as one string, date part first, so sorting
+                // the column as text also sorts it in time order.
+                paramList.Add(Converter.param("FindDate", DbType.String, date + time));	// 拾得日時→拾得日時
+                keyList.Add("FindPlaceCd"); paramList.Add(Converter.param("FindPlaceCd", DbType.String, this.cbo_FindPlaceCd.Text));	// 拾得場所コード
+                keyList.Add("FindTownCd"); paramList.Add(Converter.paramTb("FindTownCd", this.txt_FindTownCd));			// 拾得場所の町コード
+                keyList.Add("FindPlaceNm"); paramList.Add(Converter.paramTb("FindPlaceNm", this.txt_FindPlaceNm));		// 拾得場所名
+                keyList.Add("FindPlaceAdd"); paramList.Add(Converter.paramTb("FindPlaceAdd", txt_FindPlaceAdd));			// 拾得場所の住所
+
+                // 拾得者交付日時
+                if (this.opt_FinderCd_i.Checked) {
+                    keyList.Add("FindKouhuDate");
+                    date = Converter.cnvDtp2YYYYMMDD(this.dtp_FindKouhuDateD);	// 年月日
+                    time = Converter.cnvDtp2HHmm(this.dtp_FindKouhuDateT);		// 時分秒
+                    paramList.Add(Converter.param("FindKouhuDate", DbType.String, date + time));	// 拾得者交付日変更時間
                 }
-            );
-            clearSonota();
-        }
 
-        /// <summary>
-        /// 入力チェック
-        /// </summary>
-        private bool checkInputSonota()
-        {
-            // The checks run in order and stop at the first failure, so only one message is shown
-            // for each click.
-            if (!Check.chkItem(txt_SonotaObjCode1, 4, Check.InputAttribute.HanNum, Check.InputRequired.Hissu, 63))
-            {
-                return false;
-            }
-            if (!Check.chkItem(cbo_SonotaType1, 30, Check.InputAttribute.Zenkaku, Check.InputRequired.Hissu, 66))
-            {
-                return false;
-            }
-            if (!Check.chkItem(txt_SonotaItem1, 2, Check.InputAttribute.HanNum, Check.InputRequired.Hissu, 67))
-            {
-                return false;
-            }
-            if (!Check.chkItem(txt_SonotaTokucho1, 100, Check.InputAttribute.Moji, Check.InputRequired.Other, 68))
-            {
-                return false;
-            }
-            if (!Check.chkItem(cbo_SonotaKbn1, 128, Check.InputAttribute.Moji, Check.InputRequired.Hissu, 69))
-            {
-                return false;
-            }
-            // Code "1001" is rejected as an other-goods object code.
-            if (txt_SonotaObjCode1.Text.Equals("1001"))
-            {
-                Messages.ShowMessage("M025");
-                return false;
-            }
-            // The object code must be exactly 4 characters, and both the large and middle
-            // categories must be filled. Those category values are shown in the grid but are not
-            // saved to Goods.
-            if (txt_SonotaObjCode1.Text.Length != 4
-                || cbo_SonotaDaiCode1.Text.Equals(string.Empty)
-                || cbo_SonotaChuCode1.Text.Equals(string.Empty))
-            {
-                Messages.ShowMessage("M003", "その他の物品");
-                return false;
-            }
-            // Adding stops once the grid holds 98 rows. The update button also calls this check,
-            // so editing an existing row is blocked as well when the grid is full.
-            if (dgvSonota.Rows.Count == 98)
-            {
-                Messages.ShowMessage("M026");
-                return false;
-            }
-            return true;
-        }
-
-        /// <summary>
-        /// 入力と選択をクリアする
-        /// </summary>
-        private void clearSonota()
-        {
-            txt_SonotaObjCode1.Text = string.Empty;
-            // The middle and type combos get their Text cleared as well as their SelectedIndex,
-            // because typed text can remain after the selection is reset.
-            cbo_SonotaDaiCode1.SelectedIndex = -1;
-            cbo_SonotaChuCode1.SelectedIndex = -1;
-            cbo_SonotaChuCode1.Text = string.Empty;
-            cbo_SonotaType1.SelectedIndex = -1;
-            cbo_SonotaType1.Text = string.Empty;
-            txt_SonotaItem1.Text = string.Empty;
-            txt_SonotaTokucho1.Text = string.Empty;
-            cbo_SonotaKbn1.SelectedIndex = -1;
-            txt_SonotaObjCode1.Focus();
-            // Selection is cleared so that the update and delete buttons do nothing until a row is
-            // clicked again.
-            dgvSonota.ClearSelection();
-        }
-
-        /// <summary>
-        /// 変更 ボタンをクリックする
-        /// </summary>
-        private void btn_SonotaUpd_Click(object sender, EventArgs e)
-        {
-            // The check uses SelectedRows, but the row that gets edited is found from CurrentCell.
-            if (dgvSonota.SelectedRows.Count == 0)
-            {
-                return;
-            }
-            txt_SonotaItem1.Text = txt_SonotaItem1.Text.TrimStart(new char[] { '0' });
-            if (!checkInputSonota())
-            {
-                return;
-            }
-            DataGridViewRow row = dgvSonota.Rows[dgvSonota.CurrentCell.RowIndex];
-            row.SetValues(new string[] {
-                    txt_SonotaObjCode1.Text,
-                    cbo_SonotaDaiCode1.Text,
-                    cbo_SonotaChuCode1.Text,
-                    cbo_SonotaType1.Text,
-                    txt_SonotaItem1.Text,
-                    txt_SonotaTokucho1.Text,
-                    ((CmbObject)cbo_SonotaKbn1.SelectedItem).Value,
-                    ((CmbObject)cbo_SonotaKbn1.SelectedItem).KeyStr
+                // 拾得者区分
+                String findCd = Program.masterDB.getMasterFValue("04", this.opt_FinderCd_s.Checked);			// 拾得者個人区分
+                keyList.Add("FinderCd"); paramList.Add(Converter.param("FinderCd", DbType.String, findCd));			// 拾得物区分
+                if (this.opt_FinderCd_i.Checked) {
+                    keyList.Add("FinderNm"); paramList.Add(Converter.paramTb("FinderNm", txt_FinderNm));			// 拾得物・氏名
+                    keyList.Add("FinderAdd"); paramList.Add(Converter.paramTb("FinderAdd", txt_FinderAdd));			// 拾得物・住所
+                    keyList.Add("FinderTel"); paramList.Add(Converter.paramTb("FinderTel", txt_FinderTel));			// 拾得物・連絡
+                    keyList.Add("KenriHoukiCdI");
+                    // An individual finder requires a selection in the rights-waiver list, since
+                    // SelectedItem is cast and read without a null check.
+                    String saveKenriHoukiCdI = ((CmbObject)this.cbo_KenriHoukiCd_i.SelectedItem).KeyStr;
+                    paramList.Add(Converter.param("KenriHoukiCdI", DbType.String, saveKenriHoukiCdI));			// 権利放棄・個人
+                    // The waiver date is stored only when the waiver code is not "0"; for code "0"
+                    // the date column is omitted.
+                    if (!saveKenriHoukiCdI.Equals("0")) {
+                        keyList.Add("KenriHoukiDateI");
+                        String dateKenriHoukiDateI = Converter.cnvDtp2YYYYMMDD(dtp_KenriHoukiDate_i);		// 年月日
+                        paramList.Add(Converter.param("KenriHoukiDateI", DbType.String, dateKenriHoukiDateI));	// 権利放棄・変更日
+                    }
+                    keyList.Add("NmKokutiCdI");
+                    String saveNmKokutiCdI = ((CmbObject)this.cbo_NmKokutiCd_i.SelectedItem).KeyStr;
+                    paramList.Add(Converter.param("NmKokutiCdI", DbType.String, saveNmKokutiCdI));			// 氏名告知・個人
                 }
-            );
-            clearSonota();
-        }
+                // The organisation rights-waiver and name-disclosure codes are stored only for
+                // this entry type, and both lists then need a selection.
+                if (this.opt_EntryT.Checked) {
+                    keyList.Add("KenriHoukiCdS");
+                    String saveKenriHoukiCdS = ((CmbObject)this.cbo_KenriHoukiCd_s.SelectedItem).KeyStr;
+                    paramList.Add(Converter.param("KenriHoukiCdS", DbType.String, saveKenriHoukiCdS));			// 権利放棄・その他
+                    keyList.Add("NmKokutiCdS");
+                    String saveNmKokutiCdS = ((CmbObject)this.cbo_NmKokutiCd_s.SelectedItem).KeyStr;
+                    paramList.Add(Converter.param("NmKokutiCdS", DbType.String, saveNmKokutiCdS));			// 氏名告知・その他
+                }
 
-        /// <summary>
-        /// 削除 ボタンをクリックする
-        /// </summary>
-        private void btn_SonotaDel_Click(object sender, EventArgs e)
-        {
-            if (dgvSonota.SelectedRows.Count == 0)
-            {
-                return;
-            }
-            // After removal, the remaining rows are renumbered as GoodsNo only when the record is
-            // saved.
-            dgvSonota.Rows.RemoveAt(dgvSonota.CurrentCell.RowIndex);
-            clearSonota();
-        }
-        #endregion
+                // 現金裸現金
+                String hadakaMoney = Program.masterDB.getMasterFValue("18", this.opt_HadakaMoneyY.Checked);	// 現金裸現金、はだか
+                keyList.Add("HadakaMoney"); paramList.Add(Converter.param("HadakaMoney", DbType.String, hadakaMoney));	// 現金裸現金、はだか
 
-        #region datagridview
-        /// <summary>
-        /// データグリッドセルクリック
-        /// </summary>
-        private void dgvSonota_CellClick(object sender, DataGridViewCellEventArgs e)
-        {
-            // A click on the column header has RowIndex -1 and is ignored.
-            if (e.RowIndex == -1)
-            {
-                return;
-            }
-            var row = dgvSonota.Rows[e.RowIndex];
-            txt_SonotaObjCode1.Text = row.Cells[0].Value.ToString();
-            // The change handler is called directly so that the category combos follow the loaded
-            // object code before the other fields are filled in.
-            txt_SonotaObjCode1_TextChanged(null, null);
-            cbo_SonotaType1.Text = row.Cells[3].Value.ToString();
-            txt_SonotaItem1.Text = row.Cells[4].Value.ToString();
-            txt_SonotaTokucho1.Text = row.Cells[5].Value.ToString();
-            // The category is looked up by its display text in column 6 using FindString, which
-            // matches by prefix. When nothing matches, index is -1 and the selection is cleared.
-            int index = cbo_SonotaKbn1.FindString(row.Cells[6].Value.ToString());
-            cbo_SonotaKbn1.SelectedIndex = index;
-        }
-        #endregion
+                // The valuables object code is stored only for the other entry type, and its list
+                // then needs a selection.
+                if (this.opt_EntryH.Checked) {
+                    // 現金裸現金以外
+                    keyList.Add("ValuableObjCd");
+                    String saveObjCode = ((CmbObject)cbo_ValuableObjCd.SelectedItem).KeyStr;
+                    paramList.Add(Converter.param("ValuableObjCd", DbType.String, saveObjCode));			// 遺失・項目１物件コード
 
-        /// <summary>
-        /// 使用中のリソースをすべてクリーンアップします。
-        /// </summary>
-        /// <param name="disposing">マネージド リソースを破棄する場合は true を指定し、それ以外の場合は false です。</param>
-        protected override void Dispose(bool disposing)
-        {
-            // components is created only when the designer adds non-visual components, so it can
-            // be null here.
-            if (disposing && (components != null))
-            {
-                components.Dispose();
+                }
+                // Coin and note counts are saved from the count boxes only; the subtotal boxes are
+                // display values and are never written.
+                keyList.Add("Yen10000"); paramList.Add(Converter.paramTb("Yen10000", txt_1man));		// 拾得・遺失時・金銭情報、１万円枚数
+                keyList.Add("Yen5000"); paramList.Add(Converter.paramTb("Yen5000", txt_5sen));			// 拾得・遺失時・金銭情報、５千円枚数
+                keyList.Add("Yen2000"); paramList.Add(Converter.paramTb("Yen2000", txt_2sen));			// 拾得・遺失時・金銭情報、２千円枚数
+                keyList.Add("Yen1000"); paramList.Add(Converter.paramTb("Yen1000", txt_sen));			// 拾得・遺失時・金銭情報、千円枚数
+                keyList.Add("Yen500"); paramList.Add(Converter.paramTb("Yen500", txt_5hyaku));			// 拾得・遺失時・金銭情報、五百円枚数
+                keyList.Add("Yen100"); paramList.Add(Converter.paramTb("Yen100", txt_hyaku));			// 拾得・遺失時・金銭情報、百円枚数
+                keyList.Add("Yen50"); paramList.Add(Converter.paramTb("Yen50", txt_5ju));				// 拾得・遺失時・金銭情報、五十円枚数
+                keyList.Add("Yen10"); paramList.Add(Converter.paramTb("Yen10", txt_ju));				// 拾得・遺失時・金銭情報、十円枚数
+                keyList.Add("Yen5"); paramList.Add(Converter.paramTb("Yen5", txt_5en));					// 拾得・遺失時・金銭情報、五円枚数
+                keyList.Add("Yen1"); paramList.Add(Converter.paramTb("Yen1", txt_1en));					// 拾得・遺失時・金銭情報、一円枚数
+                keyList.Add("MemorialCoin"); paramList.Add(Converter.paramTb("MemorialCoin", this.txt_MemorialCoin));	// 拾得・遺失時・金銭情報、一円記念硬貨枚数
+                keyList.Add("TotalMoney"); paramList.Add(Converter.paramTb("TotalMoney", txt_TotalMoney));	// 拾得・遺失時・金銭情報、合計金額
+                keyList.Add("KanaNm1"); paramList.Add(Converter.paramTb("KanaNm1", txt_KanaNm1));		// 氏名１カナ
+                keyList.Add("KanaNm2"); paramList.Add(Converter.paramTb("KanaNm2", txt_KanaNm2));		// 氏名２カナ
+                keyList.Add("KanaNm3"); paramList.Add(Converter.paramTb("KanaNm3", txt_KanaNm3));		// 氏名３カナ
+                keyList.Add("KanjiNm1"); paramList.Add(Converter.paramTb("KanjiNm1", txt_KanjiNm1));	// 氏名１漢字
+                keyList.Add("KanjiNm2"); paramList.Add(Converter.paramTb("KanjiNm2", txt_KanjiNm2));	// 氏名２漢字
+                keyList.Add("KanjiNm3"); paramList.Add(Converter.paramTb("KanjiNm3", txt_KanjiNm3));	// 氏名３漢字
+                keyList.Add("KoyuNo1"); paramList.Add(Converter.paramTb("KoyuNo1", txt_KoyuNo1));		// 固有情報１
+                keyList.Add("KoyuNo2"); paramList.Add(Converter.paramTb("KoyuNo2", txt_KoyuNo2));		// 固有情報２
+                keyList.Add("KoyuNo3"); paramList.Add(Converter.paramTb("KoyuNo3", txt_KoyuNo3));		// 固有情報３
+
+                string licenseFlg;
+                licenseFlg = Program.masterDB.getMasterFValue("16", this.chk_LicenseChk1.Checked);					// CK、法人格フラグ１
+                // All three legal-entity flags are always written, checked or not, as master
+                // category "16" values.
+                keyList.Add("LicenseChk1"); paramList.Add(Converter.param("LicenseChk1", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
+                licenseFlg = Program.masterDB.getMasterFValue("16", this.chk_LicenseChk2.Checked);				// CK、法人格フラグ２
+                keyList.Add("LicenseChk2"); paramList.Add(Converter.param("LicenseChk2", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
+                licenseFlg = Program.masterDB.getMasterFValue("16", this.chk_LicenseChk3.Checked);				// CK、法人格フラグ３
+                keyList.Add("LicenseChk3"); paramList.Add(Converter.param("LicenseChk3", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
+
+                // Representative item details are stored only when the money is not loose cash;
+                // for loose cash these columns are left out.
+                if (this.opt_HadakaMoneyN.Checked) {
+                    keyList.Add("DaihyouObjCode"); paramList.Add(Converter.paramTb("DaihyouObjCode", txt_DaihyouObjCode));	// 遺失代表品・物品等コード
+                    keyList.Add("DaihyouType"); paramList.Add(Converter.param("DaihyouType", DbType.String, cbo_DaihyouType.Text));			// 遺失代表品・種別
+                    // The classification is optional: with nothing selected its column is omitted
+                    // instead of being stored empty.
+                    if (cbo_DaihyouKbn.SelectedItem != null) {
+                        String code = ((CmbObject)cbo_DaihyouKbn.SelectedItem).KeyStr;
+                        keyList.Add("DaihyouKbn"); paramList.Add(Converter.param("DaihyouKbn", DbType.String, code));						// 遺失代表品・区分
+                    }
+                    keyList.Add("DaihyouItem"); paramList.Add(Converter.paramTb("DaihyouItem", txt_DaihyouItem));			// 遺失代表品・物品名
+                    keyList.Add("DaihyouColor"); paramList.Add(Converter.param("DaihyouColor", DbType.String, cbo_DaihyouColor.Text));		// 遺失代表品・色
+                    keyList.Add("DaihyouTokucho"); paramList.Add(Converter.paramTb("DaihyouTokucho", txt_DaihyouTokucho));	// 遺失代表品・特徴
+                }
+
+                // One remarks box feeds two columns; the entry type decides which column receives
+                // it, and the other is left out.
+                if (this.opt_EntryT.Checked) {
+                    keyList.Add("bikouT"); paramList.Add(Converter.paramTb("bikouT", txt_bikou));							// 備考
+                } else {
+                    keyList.Add("bikouH"); paramList.Add(Converter.paramTb("bikouH", txt_bikou));							// 備考
+                }
+                // Master category "12" with true supplies the value stored in the invalid flag of
+                // a new record.
+                keyList.Add("DelFlg"); paramList.Add(Converter.param("DelFlg", DbType.String, Program.masterDB.getMasterFValue("12", true)));	// 無効フラグ
+
+                StringBuilder strSQL = new StringBuilder();
+                strSQL.Append("INSERT INTO Base(");
+                // Column names and parameter names are built from the same keyList, so each key
+                // must match both a Base column and the name given to its parameter, and keyList
+                // and paramList must grow in step.
+                strSQL.Append(string.Join(",", keyList.ToArray()));
+                strSQL.Append(") VALUES (");
+                // With keys AutoNo and ArrangeNo this gives "@AutoNo,@ArrangeNo": the leading "@"
+                // covers the first name and the separator supplies it for the rest.
+                strSQL.Append("@" + string.Join(",@", keyList.ToArray()));
+                strSQL.Append(")");
+
+                Program.dataDB.executeCommand(strSQL.ToString(), paramList);
+                
+                #region 「遺失物件・物品情報表」へ登録処理
+
+                // Goods rows are written only for non-cash records, which matches the condition
+                // used for the representative item columns above.
+                if (this.opt_HadakaMoneyN.Checked) {
+                    //DBへInsert実行
+                    keyList = new List<string>();
+                    keyList.Add("AutoNo");
+                    keyList.Add("GoodsNo");
+                    keyList.Add("SonotaObjCode");
+                    keyList.Add("SonotaType");
+                    keyList.Add("SonotaItem");
+                    keyList.Add("SonotaTokucho");
+                    keyList.Add("SonotaKbn");
+                    strSQL = new StringBuilder();
+                    strSQL.Append("INSERT INTO Goods(");
+                    strSQL.Append(string.Join(",", keyList.ToArray()));
+                    strSQL.Append(") VALUES (");
+                    strSQL.Append("@" + string.Join(",@", keyList.ToArray()));
+                    strSQL.Append(")");
+
+                    // GoodsNo numbers the rows 1, 2, 3 in grid order, which is the order selData
+                    // reads them back with ORDER BY GoodsNo.
+                    int count = 1;
+                    List<List<SQLiteParameter>> paramLists = new List<List<SQLiteParameter>>();
+
+                    // Every grid row is saved, so the grid must not offer a blank new row; cells
+                    // 0, 3, 4, 5 and 7 must all hold values, because a null cell throws here.
+                    foreach (DataGridViewRow dgvRow in dgvSonota.Rows) {
+                        paramList = new List<SQLiteParameter>();
+                        // 更新用KEY項目
+                        paramList.Add(Converter.paramTb("AutoNo", txt_AutoNo));
+                        paramList.Add(Converter.param("GoodsNo", DbType.Int32, count));
+
+                        // 項目
+                        paramList.Add(Converter.param("SonotaObjCode", DbType.String, dgvRow.Cells[0].Value.ToString()));					// 遺失その他・物品等コード
+                        paramList.Add(Converter.param("SonotaType", DbType.String, dgvRow.Cells[3].Value.ToString()));						// 遺失その他・種別
+                        paramList.Add(Converter.param("SonotaItem", DbType.String, dgvRow.Cells[4].Value.ToString()));						// 遺失その他・物品名
+                        paramList.Add(Converter.param("SonotaTokucho", DbType.String, dgvRow.Cells[5].Value.ToString()));					// 遺失その他・特徴
+                        paramList.Add(Converter.param("SonotaKbn", DbType.String, dgvRow.Cells[7].Value.ToString()));						// 遺失その他・区分
+                        paramLists.Add(paramList);
+
+                        count++;
+                    }
+                    // With an empty grid no Goods insert is issued at all.
+                    if(paramLists.Count > 0){
+                        Program.dataDB.executeCommand(strSQL.ToString(), paramLists);
+                    }
+                    
+                }
+                #endregion
+                
+                Program.dataDB.Commit();
+
+                return true;
             }
-            base.Dispose(disposing);
+            catch (SQLiteException e) {
+                Program.dataDB.Rollback();
+                Logger.LogFatal(e);
+                return false ;
+            }
         }
     }
 }

@@ -962,6 +962,96 @@ namespace 遺失物管理プログラム
             // 4 notes give 8000.
             subTotalMoney(txt_2sen, txt_2senSum, 2000);
         }
+
+
+        //***********************************************************
+        //*    金銭銘柄別合計額表示                                 *
+        //***********************************************************
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（千円札）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_sen_TextChanged(object sender, EventArgs e)
+        {
+            // Each count box recalculates its own subtotal as count times face value, for example
+            // 3 notes give 3000.
+            subTotalMoney(txt_sen, txt_senSum, 1000);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（五百円玉）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_5hyaku_TextChanged(object sender, EventArgs e)
+        {
+            subTotalMoney(txt_5hyaku, txt_5hyakuSum, 500);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（百円玉）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_hyaku_TextChanged(object sender, EventArgs e)
+        {
+            subTotalMoney(txt_hyaku, txt_hyakuSum, 100);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（五十円玉）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_5ju_TextChanged(object sender, EventArgs e)
+        {
+            subTotalMoney(txt_5ju, txt_5juSum, 50);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（十円玉）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_ju_TextChanged(object sender, EventArgs e)
+        {
+            subTotalMoney(txt_ju, txt_juSum, 10);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（五円玉）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_5en_TextChanged(object sender, EventArgs e)
+        {
+            subTotalMoney(txt_5en, txt_5enSum, 5);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（一円玉）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_1en_TextChanged(object sender, EventArgs e)
+        {
+            subTotalMoney(txt_1en, txt_1enSum, 1);
+        }
+
+        /// <summary>
+        /// 金銭銘柄別枚数の入力値により合計額を表示（一円記念硬貨）
+        /// </summary>
+        /// <param name="sender"></param>
+        /// <param name="e"></param>
+        private void txt_MemorialCoin_TextChanged(object sender, EventArgs e)
+        {
+            // Memorial one-yen coins are valued at one yen each, the same as ordinary one-yen
+            // coins.
+            subTotalMoney(txt_MemorialCoin, txt_MemorialCoinSum, 1);
+        }
+
         #endregion
     }
 }
