@@ -42,7 +42,7 @@ namespace 遺失物管理プログラム {
         public const string CODENM_DELFLG = "12";       //削除フラグ
         public const string CODENM_AUTONOFLG = "13";    //遺失物区分
         public const string CODENM_OBJCODE = "14";      //自動採番書類
-        public const string CODENM_LICESE = "16";       //免許証権利者
+        public const string CODENM_LICENSE = "16";       //免許証権利者
         public const string CODENM_KBNCODE = "17";      //遺失物取扱区分
         public const string CODENM_MONEYONLY = "18";    //現金のみ
         public const string CODENM_COLOR = "19";        //色情報

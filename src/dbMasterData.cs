@@ -102,11 +102,11 @@ namespace 遺失物管理プログラム
                         {
                             // Dictionary.Add throws ArgumentException on a duplicate Code; that is
                             // not a SQLiteException, so it escapes the catch below.
-                            masterF.Add(reader["Code"].ToString(), (new List<string>()
+                            masterF.Add(reader[COL_NMF_Code].ToString(), new List<string>()
                             {
                                 reader[COL_NMF_TrueValue].ToString(),
                                 reader[COL_NMF_FalseValue].ToString()
-                            }));
+                            });
                         }
                         Application.DoEvents();
                         reader.Close();

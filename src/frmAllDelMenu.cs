@@ -145,13 +145,13 @@ namespace 遺失物管理プログラム
                 if (chk_TeishutuD.Checked)
                 {
                     // 提出のみのチェック
-                    entry = Program.masterDB.getMasterFValue("01", true);
+                    entry = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, true);
                     sqlTxt.Append("Base.Entry= " + entry + " AND ");
                 }
                 else if(chk_HokanD.Checked)
                 {
                     // 保管のみチェック
-                    not_entry = Program.masterDB.getMasterFValue("01", false);
+                    not_entry = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, false);
                     sqlTxt.Append("Base.Entry= " + not_entry + " AND ");
                 }
             }

@@ -29,7 +29,7 @@ namespace 遺失物管理プログラム
                 sb.Append((@"SET "));
                 sb.Append((@"Entry = @Entry, "));
                 listParam.Add(Converter.param("Entry", DbType.String,
-                        Program.masterDB.getMasterFValue("01", opt_EntryT.Checked)));
+                        Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, opt_EntryT.Checked)));
                 sb.Append((@"ArrangeNo = @ArrangeNo, "));
                 listParam.Add(Converter.paramTb("ArrangeNo", txt_ArrangeNo));
                 sb.Append((@"FindDate = @FindDate, "));
@@ -64,7 +64,7 @@ namespace 遺失物管理プログラム
                 }
                 sb.Append((@"FinderCd = @FinderCd, "));
                 listParam.Add(Converter.param("FinderCd", DbType.String,
-                        Program.masterDB.getMasterFValue("04", opt_FinderCd_s.Checked)));
+                        Program.masterDB.getMasterFValue(Constants.CODENM_FINDER, opt_FinderCd_s.Checked)));
                 // When opt_FinderCd_i is not checked, the finder details and the I-side codes are
                 // blanked so that values from an earlier save do not remain.
                 if (opt_FinderCd_i.Checked)
@@ -138,7 +138,7 @@ namespace 遺失物管理プログラム
                     listParam.Add(Converter.param("NmKokutiCdS", DbType.String,
                             string.Empty));
                 }
-                string hadakaMoneyYn = Program.masterDB.getMasterFValue("18", opt_HadakaMoneyY.Checked);
+                string hadakaMoneyYn = Program.masterDB.getMasterFValue(Constants.CODENM_MONEYONLY, opt_HadakaMoneyY.Checked);
                 sb.Append((@"HadakaMoney = @HadakaMoney, "));
                 listParam.Add(Converter.param("HadakaMoney", DbType.String,
                         hadakaMoneyYn));
@@ -199,15 +199,15 @@ namespace 遺失物管理プログラム
                 listParam.Add(Converter.paramTb("KoyuNo2", txt_KoyuNo2));
                 sb.Append((@"KoyuNo3 = @KoyuNo3, "));
                 listParam.Add(Converter.paramTb("KoyuNo3", txt_KoyuNo3));
-                string license1 = Program.masterDB.getMasterFValue("16", chk_LicenseChk1.Checked);
+                string license1 = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, chk_LicenseChk1.Checked);
                 sb.Append((@"LicenseChk1 = @LicenseChk1, "));
                 listParam.Add(Converter.param("LicenseChk1", DbType.String,
                         license1));
-                string license2 = Program.masterDB.getMasterFValue("16", chk_LicenseChk2.Checked);
+                string license2 = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, chk_LicenseChk2.Checked);
                 sb.Append((@"LicenseChk2 = @LicenseChk2, "));
                 listParam.Add(Converter.param("LicenseChk2", DbType.String,
                         license2));
-                string license3 = Program.masterDB.getMasterFValue("16", chk_LicenseChk3.Checked);
+                string license3 = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, chk_LicenseChk3.Checked);
                 sb.Append((@"LicenseChk3 = @LicenseChk3, "));
                 listParam.Add(Converter.param("LicenseChk3", DbType.String,
                         license3));
@@ -370,7 +370,7 @@ namespace 遺失物管理プログラム
                 // This is a logical delete: only DelFlg changes. The Base row and its Goods rows
                 // stay in the table.
                 listParam.Add(Converter.param("DelFlg", DbType.String,
-                        Program.masterDB.getMasterFValue("12", false)));
+                        Program.masterDB.getMasterFValue(Constants.CODENM_DELFLG, false)));
                 sb.Append((@"WHERE AutoNo = @AutoNo "));
                 listParam.Add(Converter.paramTb("AutoNo", txt_AutoNo));
                 Program.dataDB.executeCommand(sb.ToString(), listParam);
@@ -485,12 +485,12 @@ namespace 遺失物管理プログラム
                 keyList.Add("ArrangeNo"); paramList.Add(Converter.paramTb("ArrangeNo", this.txt_ArrangeNo));			// 整理番号
                 // The record-slip and receipt-slip output flags both start from the master value
                 // for category "02" with false, so a new record is stored as not yet printed.
-                keyList.Add("OutputFlgT"); paramList.Add(Converter.param("OutputFlgT", DbType.String, Program.masterDB.getMasterFValue("02", false)));	// 記録票出力フラグ
-                keyList.Add("OutputFlgF"); paramList.Add(Converter.param("OutputFlgF", DbType.String, Program.masterDB.getMasterFValue("02", false)));	// 受付票出力フラグ
-                String entry = Program.masterDB.getMasterFValue("01", this.opt_EntryT.Checked);					// 拾得・遺失区分
+                keyList.Add("OutputFlgT"); paramList.Add(Converter.param("OutputFlgT", DbType.String, Program.masterDB.getMasterFValue(Constants.CODENM_OUTPUT, false)));	// 記録票出力フラグ
+                keyList.Add("OutputFlgF"); paramList.Add(Converter.param("OutputFlgF", DbType.String, Program.masterDB.getMasterFValue(Constants.CODENM_OUTPUT, false)));	// 受付票出力フラグ
+                String entry = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, this.opt_EntryT.Checked);					// 拾得・遺失区分
                 keyList.Add("Entry"); paramList.Add(Converter.param("Entry", DbType.String, entry));					// 拾得・遺失区分
-                // A new record always starts with progress state 5.
-                keyList.Add("Process"); paramList.Add(Converter.param("Process", DbType.String, 5.ToString()));	// 進捗状況
+                // A new record always starts in the modify state, which setData selects on lookup.
+                keyList.Add("Process"); paramList.Add(Converter.param("Process", DbType.String, ((int)Constants.EntrySousaKbn.Shusei).ToString()));	// 進捗状況
 
                 // 拾得日時
                 keyList.Add("FindDate");
@@ -513,7 +513,7 @@ namespace 遺失物管理プログラム
                 }
 
                 // 拾得者区分
-                String findCd = Program.masterDB.getMasterFValue("04", this.opt_FinderCd_s.Checked);			// 拾得者個人区分
+                String findCd = Program.masterDB.getMasterFValue(Constants.CODENM_FINDER, this.opt_FinderCd_s.Checked);			// 拾得者個人区分
                 keyList.Add("FinderCd"); paramList.Add(Converter.param("FinderCd", DbType.String, findCd));			// 拾得物区分
                 if (this.opt_FinderCd_i.Checked) {
                     keyList.Add("FinderNm"); paramList.Add(Converter.paramTb("FinderNm", txt_FinderNm));			// 拾得物・氏名
@@ -547,7 +547,7 @@ namespace 遺失物管理プログラム
                 }
 
                 // 現金裸現金
-                String hadakaMoney = Program.masterDB.getMasterFValue("18", this.opt_HadakaMoneyY.Checked);	// 現金裸現金、はだか
+                String hadakaMoney = Program.masterDB.getMasterFValue(Constants.CODENM_MONEYONLY, this.opt_HadakaMoneyY.Checked);	// 現金裸現金、はだか
                 keyList.Add("HadakaMoney"); paramList.Add(Converter.param("HadakaMoney", DbType.String, hadakaMoney));	// 現金裸現金、はだか
 
                 // The valuables object code is stored only for the other entry type, and its list
@@ -584,13 +584,13 @@ namespace 遺失物管理プログラム
                 keyList.Add("KoyuNo3"); paramList.Add(Converter.paramTb("KoyuNo3", txt_KoyuNo3));		// 固有情報３
 
                 string licenseFlg;
-                licenseFlg = Program.masterDB.getMasterFValue("16", this.chk_LicenseChk1.Checked);					// CK、法人格フラグ１
+                licenseFlg = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, this.chk_LicenseChk1.Checked);					// CK、法人格フラグ１
                 // All three legal-entity flags are always written, checked or not, as master
                 // category "16" values.
                 keyList.Add("LicenseChk1"); paramList.Add(Converter.param("LicenseChk1", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
-                licenseFlg = Program.masterDB.getMasterFValue("16", this.chk_LicenseChk2.Checked);				// CK、法人格フラグ２
+                licenseFlg = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, this.chk_LicenseChk2.Checked);				// CK、法人格フラグ２
                 keyList.Add("LicenseChk2"); paramList.Add(Converter.param("LicenseChk2", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
-                licenseFlg = Program.masterDB.getMasterFValue("16", this.chk_LicenseChk3.Checked);				// CK、法人格フラグ３
+                licenseFlg = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, this.chk_LicenseChk3.Checked);				// CK、法人格フラグ３
                 keyList.Add("LicenseChk3"); paramList.Add(Converter.param("LicenseChk3", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
 
                 // Representative item details are stored only when the money is not loose cash;
@@ -618,7 +618,7 @@ namespace 遺失物管理プログラム
                 }
                 // Master category "12" with true supplies the value stored in the invalid flag of
                 // a new record.
-                keyList.Add("DelFlg"); paramList.Add(Converter.param("DelFlg", DbType.String, Program.masterDB.getMasterFValue("12", true)));	// 無効フラグ
+                keyList.Add("DelFlg"); paramList.Add(Converter.param("DelFlg", DbType.String, Program.masterDB.getMasterFValue(Constants.CODENM_DELFLG, true)));	// 無効フラグ
 
                 StringBuilder strSQL = new StringBuilder();
                 strSQL.Append("INSERT INTO Base(");

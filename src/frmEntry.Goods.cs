@@ -467,7 +467,7 @@ namespace 遺失物管理プログラム
                 return false;
             }
             // Code "1001" is rejected as an other-goods object code.
-            if (txt_SonotaObjCode1.Text.Equals("1001"))
+            if (txt_SonotaObjCode1.Text.Equals(Constants.OBJCODE_MONEY))
             {
                 Messages.ShowMessage("M025");
                 return false;

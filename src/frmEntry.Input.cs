@@ -170,7 +170,7 @@ namespace 遺失物管理プログラム
 
                 // Ticking any licence box requires a wallet code somewhere: either on the
                 // representative item or in column 0 of any other-item row.
-                if (txt_DaihyouObjCode.Text.Equals("3401"))
+                if (txt_DaihyouObjCode.Text.Equals(Constants.OBJCODE_LICENSE))
                 {
                     sonzai = true;
                 }
@@ -178,7 +178,7 @@ namespace 遺失物管理プログラム
                 {
                     foreach (DataGridViewRow row in dgvSonota.Rows)
                     {
-                        if (row.Cells[0].Value.ToString().Equals("3401")) { sonzai = true; break; }
+                        if (row.Cells[0].Value.ToString().Equals(Constants.OBJCODE_LICENSE)) { sonzai = true; break; }
                     }
                 }
 
@@ -195,7 +195,7 @@ namespace 遺失物管理プログラム
             string sumMoneyStr = txt_TotalMoney.Text;
 
             //金額の代表物件
-            if (targetBuppinCode.Equals("1001"))
+            if (targetBuppinCode.Equals(Constants.OBJCODE_MONEY))
             {
                 if (sumMoneyStr.Equals(string.Empty))
                 {
@@ -345,14 +345,14 @@ namespace 遺失物管理プログラム
             sEntry = Converter.getDrString(dBase, "Entry");
             // The stored value is compared against the master's true and false values. A value
             // that matches neither leaves both options unchanged.
-            if (Program.masterDB.getMasterFValue("01", true).Equals(sEntry))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, true).Equals(sEntry))
             {
                 opt_EntryT.Checked = true;
                 // Setting Checked raises no event when the option is already checked, so the
                 // handler is called directly to apply the layout every time a record loads.
                 opt_EntryT_CheckedChanged(null, null);
             }
-            else if (Program.masterDB.getMasterFValue("01", false).Equals(sEntry))
+            else if (Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, false).Equals(sEntry))
             {
                 opt_EntryH.Checked = true;
                 opt_EntryH_CheckedChanged(null, null);
@@ -417,12 +417,12 @@ namespace 遺失物管理プログラム
             Converter.getDrDtp(dBase, "FindKouhuDate", dtp_FindKouhuDateT);
             // 施設占有者へ交付/拾得者へ交付
             string sFinderCd = Converter.getDrString(dBase, "FinderCd");
-            if (Program.masterDB.getMasterFValue("04", true).Equals(sFinderCd))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_FINDER, true).Equals(sFinderCd))
             {
                 opt_FinderCd_s.Checked = true;
                 opt_FinderCd_s_CheckedChanged(null, null);
             }
-            else if (Program.masterDB.getMasterFValue("04", false).Equals(sFinderCd))
+            else if (Program.masterDB.getMasterFValue(Constants.CODENM_FINDER, false).Equals(sFinderCd))
             {
                 opt_FinderCd_i.Checked = true;
                 opt_FinderCd_i_CheckedChanged(null, null);
@@ -473,12 +473,12 @@ namespace 遺失物管理プログラム
 
             //裸金銭か
             string sHadakaMoney = Converter.getDrString(dBase, "HadakaMoney");
-            if (Program.masterDB.getMasterFValue("18", true).Equals(sHadakaMoney))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_MONEYONLY, true).Equals(sHadakaMoney))
             {
                 opt_HadakaMoneyY.Checked = true;
                 opt_HadakaMoneyY_CheckedChanged(null, null);
             }
-            else if (Program.masterDB.getMasterFValue("18", false).Equals(sHadakaMoney))
+            else if (Program.masterDB.getMasterFValue(Constants.CODENM_MONEYONLY, false).Equals(sHadakaMoney))
             {
                 opt_HadakaMoneyN.Checked = true;
                 opt_HadakaMoneyN_CheckedChanged(null, null);
@@ -545,21 +545,21 @@ namespace 遺失物管理プログラム
             sItem = Converter.getDrString(dBase, "LicenseChk1");
             // The box is ticked only when the stored value equals the master's true value. It is
             // never cleared here.
-            if (Program.masterDB.getMasterFValue("16", true).Equals(sItem))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, true).Equals(sItem))
             {
                 chk_LicenseChk1.Checked = true;
             }
             // 固有番号２
             txt_KoyuNo2.Text = Converter.getDrString(dBase, "KoyuNo2");
             sItem = Converter.getDrString(dBase, "LicenseChk2");
-            if (Program.masterDB.getMasterFValue("16", true).Equals(sItem))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, true).Equals(sItem))
             {
                 chk_LicenseChk2.Checked = true;
             }
             // 固有番号３
             txt_KoyuNo3.Text = Converter.getDrString(dBase, "KoyuNo3");
             sItem = Converter.getDrString(dBase, "LicenseChk3");
-            if (Program.masterDB.getMasterFValue("16", true).Equals(sItem))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, true).Equals(sItem))
             {
                 chk_LicenseChk3.Checked = true;
             }
@@ -588,7 +588,7 @@ namespace 遺失物管理プログラム
             {
                 // The stored key is mapped to its display name through master 17 before it is
                 // searched for in the combo.
-                string sKbn = Program.masterDB.getMasterVValue("17", "01", "01", sItem);
+                string sKbn = Program.masterDB.getMasterVValue(Constants.CODENM_KBNCODE, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, sItem);
                 dRow = cbo_DaihyouKbn.FindString(sKbn);
                 cbo_DaihyouKbn.SelectedIndex = dRow;
             }
@@ -603,13 +603,13 @@ namespace 遺失物管理プログラム
                 // 総合分類コード(物件分類コード＋物件コード)
                 string sSonotaObjCode = Converter.getDrString(dGoods, "SonotaObjCode");
                 // 物品分類
-                string sSonotaNm = Program.masterDB.getMasterVValue("14", sSonotaObjCode.Substring(0, 2), "00", "00");
+                string sSonotaNm = Program.masterDB.getMasterVValue(Constants.CODENM_OBJCODE, sSonotaObjCode.Substring(0, 2), Constants.CODESUB_COMMON00, Constants.CODESUB_COMMON00);
                 // 物品名称
-                string sObjNm = Program.masterDB.getMasterVValue("14", sSonotaObjCode.Substring(0, 2), sSonotaObjCode.Substring(2, 2), "00");
+                string sObjNm = Program.masterDB.getMasterVValue(Constants.CODENM_OBJCODE, sSonotaObjCode.Substring(0, 2), sSonotaObjCode.Substring(2, 2), Constants.CODESUB_COMMON00);
                 // 物品区分
                 sSonotaKbn = Converter.getDrString(dGoods, "SonotaKbn");
                 // 区分名称
-                string sKbn = Program.masterDB.getMasterVValue("17", "01", "01", sSonotaKbn);
+                string sKbn = Program.masterDB.getMasterVValue(Constants.CODENM_KBNCODE, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, sSonotaKbn);
 
                 // The category key is stored in the last column next to its display name, so later
                 // code can read the raw key.
@@ -623,11 +623,11 @@ namespace 遺失物管理プログラム
 
             // The remark column is chosen by entry type. When neither type matches, the remark box
             // keeps its previous text.
-            if (Program.masterDB.getMasterFValue("01", true).Equals(sEntry))
+            if (Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, true).Equals(sEntry))
             {
                 txt_bikou.Text = Converter.getDrString(dBase, "bikouT");
             }
-            else if (Program.masterDB.getMasterFValue("01", false).Equals(sEntry))
+            else if (Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, false).Equals(sEntry))
             {
                 txt_bikou.Text = Converter.getDrString(dBase, "bikouH");
             }

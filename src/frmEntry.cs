@@ -126,40 +126,40 @@ namespace 遺失物管理プログラム
             // The time picker ends up empty. dtp_FindDateT_Enter fills it with the current time
             // only when the field is entered while it is still empty.
             dtp_FindDateT.Value = null;
-            Program.masterDB.setCbo(cbo_FindPlaceCd, "03", "01", "01", false);
+            Program.masterDB.setCbo(cbo_FindPlaceCd, Constants.CODENM_FINDPLACE, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, false);
             dtp_FindKouhuDateD.Value = DateTime.Now;
             // The receipt date and time start empty, like the find time above.
             dtp_FindKouhuDateD.Value = null;
             dtp_FindKouhuDateT.Value = DateTime.Now;
             dtp_FindKouhuDateT.Value = null;
-            Program.masterDB.setCbo(cbo_KenriHoukiCd_i, "05", "01", "01", true);
+            Program.masterDB.setCbo(cbo_KenriHoukiCd_i, Constants.CODENM_KENRIHOUKI, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, true);
             // After filling, the selection is cleared so the field starts blank rather than
             // showing the first master entry.
             cbo_KenriHoukiCd_i.SelectedIndex = -1;
-            Program.masterDB.setCbo(cbo_NmKokutiCd_i, "06", "01", "01", true);
+            Program.masterDB.setCbo(cbo_NmKokutiCd_i, Constants.CODENM_NMKOKUTI, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, true);
             cbo_NmKokutiCd_i.SelectedIndex = -1;
             dtp_KenriHoukiDate_i.Value = DateTime.Now;
             dtp_KenriHoukiDate_i.Value = null;
-            Program.masterDB.setCbo(cbo_KenriHoukiCd_s, "05", "01", "01", true);
+            Program.masterDB.setCbo(cbo_KenriHoukiCd_s, Constants.CODENM_KENRIHOUKI, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, true);
             // FindString selects the first item whose text starts with "0". If no item matches it
             // returns -1, which leaves nothing selected.
             cbo_KenriHoukiCd_s.SelectedIndex = cbo_KenriHoukiCd_s.FindString("0");
-            Program.masterDB.setCbo(cbo_NmKokutiCd_s, "06", "01", "01", true);
+            Program.masterDB.setCbo(cbo_NmKokutiCd_s, Constants.CODENM_NMKOKUTI, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, true);
             // This selects the first item starting with "1", or nothing if there is no such item.
             cbo_NmKokutiCd_s.SelectedIndex = cbo_NmKokutiCd_s.FindString("1");
-            Program.masterDB.setCbo(cbo_ValuableObjCd, "07", "01", "01", true);
+            Program.masterDB.setCbo(cbo_ValuableObjCd, Constants.CODENM_VALUABLEOBJ, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, true);
             // This selects the first item starting with "0", or nothing if there is no such item.
             cbo_ValuableObjCd.SelectedIndex = cbo_ValuableObjCd.FindString("0");
             List<ComboBox> cboList = new List<ComboBox>();
             cboList.Add(cbo_DaihyouDaiCode);
             cboList.Add(cbo_SonotaDaiCode1);
             Program.masterDB.setCbosItemDaiCode(cboList);
-            Program.masterDB.setCbo(cbo_DaihyouColor, "19", "01", "01", false);
+            Program.masterDB.setCbo(cbo_DaihyouColor, Constants.CODENM_COLOR, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, false);
             cbo_DaihyouColor.SelectedIndex = -1;
-            Program.masterDB.setCbo(cbo_DaihyouKbn, "17", "01", "01", false);
+            Program.masterDB.setCbo(cbo_DaihyouKbn, Constants.CODENM_KBNCODE, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, false);
             cbo_DaihyouKbn.SelectedIndex = -1;
             BunruiEnableControl(false);
-            Program.masterDB.setCbo(cbo_SonotaKbn1, "17", "01", "01", false);
+            Program.masterDB.setCbo(cbo_SonotaKbn1, Constants.CODENM_KBNCODE, Constants.CODESUB_COMMON01, Constants.CODESUB_COMMON01, false);
             cbo_SonotaKbn1.SelectedIndex = -1;
 
             if (ENTER_MODE)

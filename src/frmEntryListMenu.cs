@@ -307,7 +307,7 @@ namespace 遺失物管理プログラム
             sb.Append("Base.FindDate <= " + shtk_EdDate + "2359 AND ");
 
             //削除フラグ
-            sb.Append("Base.DelFlg = " + Program.masterDB.getMasterFValue("12", true) + " ");
+            sb.Append("Base.DelFlg = " + Program.masterDB.getMasterFValue(Constants.CODENM_DELFLG, true) + " ");
             return sb.ToString();
         }
 

@@ -650,8 +650,8 @@ namespace 遺失物管理プログラム {
             select.Append("WHERE ");
 
             // 警察署提出ON or 特施設ON
-            string temp1 = Program.masterDB.getMasterFValue("01", true);
-            string temp2 = Program.masterDB.getMasterFValue("01", false);
+            string temp1 = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, true);
+            string temp2 = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, false);
             // Both check boxes map to Base.Entry values read from master "01". checkInput
             // guarantees that at least one box is checked, so the WHERE clause is never empty
             // before the following ANDs.
@@ -820,7 +820,7 @@ namespace 遺失物管理プログラム {
             }
 
             // 通常データ
-            select.Append("AND Base.DelFlg = " + Program.masterDB.getMasterFValue("12", true) + " ");
+            select.Append("AND Base.DelFlg = " + Program.masterDB.getMasterFValue(Constants.CODENM_DELFLG, true) + " ");
             
             // The list handed to the entry screen is in descending AutoNo order.
             select.Append("ORDER BY Base.AutoNo DESC ");
