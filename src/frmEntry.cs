@@ -534,7 +534,7 @@ namespace 遺失物管理プログラム
 
                 // The default file name combines the number and the current time to the minute. For
                 // example, AutoNo 00123 produces "預り書_00123_" followed by yyyyMMddHHmm and ".xls".
-                sfdReport.FileName = string.Format("預り書_{0}_{1}.xls", txt_AutoNo.Text, DateTime.Now.ToString("yyyyMMddHHmm"));
+                sfdReport.FileName = string.Format(PR001.OUT_FILE, txt_AutoNo.Text, DateTime.Now.ToString("yyyyMMddHHmm"));
                 if (sfdReport.ShowDialog() == DialogResult.Cancel) return;
 
                 Logger.LogInfo("預り書(ファイル名)                ：" + sfdReport.FileName);
@@ -543,9 +543,9 @@ namespace 遺失物管理プログラム
                 int iGoodsNo = 0;
 
                 //入力内容を出力フォーマットに転記
-                ExcelEdit ee = new ExcelEdit(@".\template\PR001_預り書.xls");
+                ExcelEdit ee = new ExcelEdit(PR001.TEMP_FILE);
                 // 番号
-                ee.setValue("預り書", "A3", Converter.getDrString(drBase, "AutoNo"));
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_AUTONO, Converter.getDrString(drBase, "AutoNo"));
                 // 所持金
                 string wMoney = Converter.getDrString(drBase, "TotalMoney");
                 // An empty amount leaves cell B8 blank.
@@ -556,7 +556,7 @@ namespace 遺失物管理プログラム
                     // caught below.
                     wMoney = String.Format("{0:#,0}", int.Parse(wMoney));
                     wMoney = Strings.StrConv(wMoney, VbStrConv.Wide, 0);
-                    ee.setValue("預り書", "B8", wMoney + "円");
+                    ee.setValue(PR001.SHEET_NAME, PR001.A1_TOTALMONEY, wMoney + "円");
                 }
                 // 代表物件
                 string DaihyouObjCode = Converter.getDrString(drBase, "DaihyouObjCode");
@@ -572,7 +572,7 @@ namespace 遺失物管理プログラム
                     // empty string.
                     wDaiKana = wType + "\u3000" + wColor + "\u3000" + wItem + "点";
                 }
-                ee.setValue("預り書", "B10", wDaiKana);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_DTYPE, wDaiKana);
                 // 代表物件特徴
                 string wTokucho = Converter.getDrString(drBase, "DaihyouTokucho");
                 if (!wTokucho.Equals(string.Empty))
@@ -580,7 +580,7 @@ namespace 遺失物管理プログラム
                     // A non-empty feature is wrapped in full-width parentheses.
                     wTokucho = "（" + wTokucho + "）";
                 }
-                ee.setValue("預り書", "B11", wTokucho);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_DTOKU, wTokucho);
 
                 // その他物件
                 while (drGoods.Read())
@@ -592,13 +592,13 @@ namespace 遺失物管理プログラム
                         string wSItem = Converter.getDrString(drGoods, "SonotaItem");
                         wSItem = Strings.StrConv(wSItem, VbStrConv.Wide, 0);
                         string wSonKana = wSType + "\u3000" + wSItem + "点";
-                        ee.setValue("預り書", PR001.A1_STYPES[iGoodsNo], wSonKana);
+                        ee.setValue(PR001.SHEET_NAME, PR001.A1_STYPES[iGoodsNo], wSonKana);
                         string wSonTokucho = Converter.getDrString(drGoods, "SonotaTokucho");
                         if (!wSonTokucho.Equals(string.Empty))
                         {
                             wSonTokucho = "（" + wSonTokucho + "）";
                         }
-                        ee.setValue("預り書", PR001.A1_STOKUS[iGoodsNo], wSonTokucho);
+                        ee.setValue(PR001.SHEET_NAME, PR001.A1_STOKUS[iGoodsNo], wSonTokucho);
                     }
                     iGoodsNo++;
                 }
@@ -608,7 +608,7 @@ namespace 遺失物管理プログラム
                 {
                     // When there are more than ten goods, the overflow count is printed. For
                     // example, 13 goods show the first ten plus "他3件".
-                    ee.setValue("預り書", "G45", "他" + (iGoodsNo - 10).ToString() + "件");
+                    ee.setValue(PR001.SHEET_NAME, PR001.A1_SBIKO, "他" + (iGoodsNo - 10).ToString() + "件");
                 }
 
                 // 預った日時
@@ -620,20 +620,18 @@ namespace 遺失物管理プログラム
                     DateTime conDate = DateTime.ParseExact(FindKouhuDate, "yyyyMMddHHmm", null);
                     FindKouhuDate = conDate.ToString("yyyy年M月d日HH時mm分");
                     FindKouhuDate = Strings.StrConv(FindKouhuDate, VbStrConv.Wide, 0);
-                    ee.setValue("預り書", "B47", FindKouhuDate);
+                    ee.setValue(PR001.SHEET_NAME, PR001.A1_KOUFU, FindKouhuDate);
                 }
 
                 // 拾得場所名
-                string FindNm = Program.kyoutsuD.info.FindNm;
-                ee.setValue("預り書", "C50", FindNm);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_SHISETSUNM, Program.kyoutsuD.info.FindNm);
 
                 // 拾得場所住所
-                string FindAdd = Program.kyoutsuD.info.FindAdd;
-                ee.setValue("預り書", "C51", FindAdd);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_SHISETSUADD, Program.kyoutsuD.info.FindAdd);
 
                 // 施設名
                 string ShisetuNm = Program.kyoutsuD.info.ShisetuNm;
-                ee.setValue("預り書", "C52", ShisetuNm);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_SENYUNM, ShisetuNm);
 
                 // 施設代表者肩書
                 string ShisetuDaihyouYaku = Program.kyoutsuD.info.ShisetuDaihyouYaku;
@@ -642,20 +640,19 @@ namespace 遺失物管理プログラム
                 string ShisetuDaihyouNm = Program.kyoutsuD.info.ShisetuDaihyouNm;
                 // The title and the name are joined with a full-width space. If either one is
                 // empty, the space still remains.
-                ee.setValue("預り書", "C53", ShisetuDaihyouYaku + "\u3000" + ShisetuDaihyouNm);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_SENYUYAKU, ShisetuDaihyouYaku + "\u3000" + ShisetuDaihyouNm);
 
                 // 預り年月日
-                DateTime NowD = DateTime.Now;
-                string reportDate = NowD.ToString("yyyy年M月d日");
+                string reportDate = DateTime.Now.ToString("yyyy年M月d日");
                 reportDate = Strings.StrConv(reportDate, VbStrConv.Wide, 0);
                 // The issue date is the date the receipt is printed, not the registration date.
-                ee.setValue("預り書", "A58", reportDate);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_AZUKARI, reportDate);
 
                 // 届出者住所
                 string FinderAdd = Converter.getDrString(drBase, "FinderAdd");
                 if (!FinderAdd.Equals(string.Empty))
                 {
-                    ee.setValue("預り書", "A60", FinderAdd);
+                    ee.setValue(PR001.SHEET_NAME, PR001.A1_SYUTOKUADD, FinderAdd);
                 }
 
                 // 届出者氏名
@@ -663,17 +660,17 @@ namespace 遺失物管理プログラム
                 if (!FinderNm.Equals(string.Empty))
                 {
                     // 殿 is added only when the finder's name exists.
-                    ee.setValue("預り書", "A61", FinderNm + "\u3000殿");
+                    ee.setValue(PR001.SHEET_NAME, PR001.A1_SYUTOKUNM, FinderNm + "\u3000殿");
                 }
 
                 //「保管者」
-                ee.setValue("預り書", "F62", ShisetuNm);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_UKETUKENM, ShisetuNm);
 
                 // 施設代表者肩書
-                ee.setValue("預り書", "F63", ShisetuDaihyouYaku + "\u3000" + ShisetuDaihyouNm);
+                ee.setValue(PR001.SHEET_NAME, PR001.A1_UKETUKEYAKU, ShisetuDaihyouYaku + "\u3000" + ShisetuDaihyouNm);
 
                 //帳票の変更不可処理
-                ee.setSheetProtect("預り書", "<SHEET_PROTECT_PASSWORD>");
+                ee.setSheetProtect(PR001.SHEET_NAME, "<SHEET_PROTECT_PASSWORD>");
 
                 //名前を付けて保存
                 if (ee.save(sfdReport.FileName))

@@ -88,7 +88,7 @@ namespace 遺失物管理プログラム
 
             // The default file name carries the current time down to the minute, so exports made
             // in different minutes do not share a name.
-            this.sfdReport.FileName = string.Format("拾得物件一覧簿_{0}.xls", DateTime.Now.ToString("yyyyMMddHHmm"));
+            this.sfdReport.FileName = string.Format(PR003.OUT_FILE, DateTime.Now.ToString("yyyyMMddHHmm"));
             if (this.sfdReport.ShowDialog() == DialogResult.Cancel)
             {
                 return;
@@ -99,7 +99,7 @@ namespace 遺失物管理プログラム
             SQLiteDataReader drg = null;
             try
             {
-                ExcelEdit edit = new ExcelEdit(@".\template\PR003_拾得物件一覧簿.xls");
+                ExcelEdit edit = new ExcelEdit(PR003.TEMP_FILE);
 
                 //シート内のセルをコピー
                 for (int i = 0; i < cnt - 1; i++)
@@ -107,12 +107,12 @@ namespace 遺失物管理プログラム
                     // Each template row 3 is copied once per record after the first, so rows 4
                     // onward have the row layout before any value is written; the count query must
                     // match the later SELECT or rows go missing or stay empty.
-                    edit.copyCellArea("拾得物件一覧簿", 3, 4 + i);
+                    edit.copyCellArea(PR003.SHEET_NAME, 3, 4 + i);
                 }
 
                 sql = sqlSelectBase(false);
                 dr = Program.dataDB.queryReader(sql);
-                int rN = 4;
+                int rN = PR003.IDX_START;
 
                 while (dr.Read())
                 {
@@ -186,29 +186,29 @@ namespace 遺失物管理プログラム
                         }
                     }
 
-                    edit.setValue("拾得物件一覧簿", "A" + rN.ToString(), autoNo);
-                    edit.setValue("拾得物件一覧簿", "B" + rN.ToString(), daihyouStr + sonotaStr2.ToString() + sonotaStr);
+                    edit.setValue(PR003.SHEET_NAME, PR003.COL_AUTONO + rN.ToString(), autoNo);
+                    edit.setValue(PR003.SHEET_NAME, PR003.COL_TYPES + rN.ToString(), daihyouStr + sonotaStr2.ToString() + sonotaStr);
                     // Row height is only refit once two or more wraps happened, so one wrap keeps
                     // the template's row height.
                     if (maxNum >= 2)
                     {
-                        edit.setRowHeightAuto("拾得物件一覧簿", "B" + rN.ToString());
+                        edit.setRowHeightAuto(PR003.SHEET_NAME, PR003.COL_TYPES + rN.ToString());
                     }
 
                     // FindDate is stored as twelve digits yyyyMMddHHmm; a value in any other shape
                     // throws and ends the export through the catch below.
                     DateTime dt = DateTime.ParseExact(findDate, "yyyyMMddHHmm", null);
                     string findDate2 = dt.ToString("yyyy年M月d日 HH:mm") + "頃";
-                    edit.setValue("拾得物件一覧簿", "C" + rN.ToString(), findDate2);
+                    edit.setValue(PR003.SHEET_NAME, PR003.COL_FINDD + rN.ToString(), findDate2);
 
-                    edit.setValue("拾得物件一覧簿", "D" + rN.ToString(), findPlaceAdd);
+                    edit.setValue(PR003.SHEET_NAME, PR003.COL_FINDP + rN.ToString(), findPlaceAdd);
                     rN++;
                     drg.Close();
                 }
 
                 // The sheet is protected before saving so the written register is not edited
                 // afterwards.
-                edit.setSheetProtect("拾得物件一覧簿", "SHEET_PASSWORD"); // 書き込み時の事由を修正を防ぐ
+                edit.setSheetProtect(PR003.SHEET_NAME, "SHEET_PASSWORD"); // 書き込み時の事由を修正を防ぐ
                 if (edit.save(this.sfdReport.FileName))
                 {
                     // The saved file is opened only when the save reports success.
