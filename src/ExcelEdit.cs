@@ -77,10 +77,10 @@ namespace 遺失物管理プログラム {
             wb.RemoveSheetAt(idx);
         }
 
-        public void copyCellArea(string sheet, int src, int desc) {
+        public void copyCellArea(string sheet, int src, int dest) {
             ISheet ws = this.wb.GetSheet(sheet);
             IRow srcRow = null;
-            IRow descRow = null;
+            IRow destRow = null;
             ICell fromCell = null;
             ICell toCell = null;
             ICellStyle cellStyle = null;
@@ -91,13 +91,13 @@ namespace 遺失物管理プログラム {
             if (srcRow != null) {
                 height = srcRow.Height;
                 //dest Row  
-                descRow = ws.CreateRow(desc);
-                descRow.Height = height;
+                destRow = ws.CreateRow(dest);
+                destRow.Height = height;
                 //range of cells  
                 for (int c = 0; c < srcRow.LastCellNum; c++) {
                     fromCell = srcRow.GetCell(c);
                     if (fromCell != null) {
-                        toCell = descRow.CreateCell(c);
+                        toCell = destRow.CreateCell(c);
                         //Paste style of cell  
                         cellStyle = fromCell.CellStyle;
                         // The style object is shared, not cloned, so later changes to it affect

@@ -174,7 +174,7 @@ namespace 遺失物管理プログラム
         /// <summary>
         /// 各分類コンボボックスを作成
         /// </summary>
-        public void setCbo(ComboBox cbo, string codeNo, string daiNo, string chuNo, string showNo, bool flgNo = false)
+        public void setCbo(ComboBox cbo, string codeNo, string daiNo, string chuNo, string shoNo, bool flgNo = false)
         {
             cbo.BeginUpdate();
             cbo.Items.Clear();
@@ -190,7 +190,7 @@ namespace 遺失物管理プログラム
             command.Parameters.AddWithValue("@Code", codeNo);
             command.Parameters.AddWithValue("@BigClass", daiNo);
             command.Parameters.AddWithValue("@MidClass", chuNo);
-            command.Parameters.AddWithValue("@SmlClass", showNo);
+            command.Parameters.AddWithValue("@SmlClass", shoNo);
             using (SQLiteDataReader reader = command.ExecuteReader())
             {
                 while (reader.Read())
@@ -399,7 +399,7 @@ namespace 遺失物管理プログラム
         /// <summary>
         /// 小分類項目コードを実施する
         /// </summary>
-        public void setCboItemShowCode(ComboBox cbo, string daiNo, string chuNo)
+        public void setCboItemShoCode(ComboBox cbo, string daiNo, string chuNo)
         {
             cbo.BeginUpdate();
             cbo.Items.Clear();
@@ -440,7 +440,7 @@ namespace 遺失物管理プログラム
         /// </summary>
         public string getMasterVValue(string codeNo, string daiNo, string chuNo, string shoNo)
         {
-            var logMsg = string.Empty;
+            var className = string.Empty;
             StringBuilder querySB = new StringBuilder();
             querySB.Append("SELECT * FROM MasterV ");
             querySB.Append("WHERE Code = @Code ");
@@ -458,12 +458,12 @@ namespace 遺失物管理プログラム
             {
                 while (reader.Read())
                 {
-                    logMsg = reader[COL_NMV_ClassName].ToString();
+                    className = reader[COL_NMV_ClassName].ToString();
                 }
                 reader.Close();
             }
 
-            return logMsg;
+            return className;
         }
 
         /// <summary>

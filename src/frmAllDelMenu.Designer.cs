@@ -34,14 +34,14 @@ namespace 遺失物管理プログラム
             this.label1 = new System.Windows.Forms.Label();
             this.dtp_EndDate = new Metroit.Windows.Forms.MetDateTimePicker();
             this.label4 = new System.Windows.Forms.Label();
-            this.dtp_StratDate = new Metroit.Windows.Forms.MetDateTimePicker();
+            this.dtp_StartDate = new Metroit.Windows.Forms.MetDateTimePicker();
             this.lblTitle = new System.Windows.Forms.Label();
             this.btn_MenuD = new System.Windows.Forms.Button();
             this.chk_HokanD = new System.Windows.Forms.CheckBox();
             this.chk_TeishutuD = new System.Windows.Forms.CheckBox();
             this.label3 = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.dtp_EndDate)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtp_StratDate)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtp_StartDate)).BeginInit();
             this.SuspendLayout();
             // 
             // btn_AllDelD
@@ -94,17 +94,17 @@ namespace 遺失物管理プログラム
             this.label4.TabIndex = 4;
             this.label4.Text = "削除する日付・期間";
             // 
-            // dtp_StratDate
+            // dtp_StartDate
             // 
-            this.dtp_StratDate.AcceptNull = true;
-            this.dtp_StratDate.CustomFormat = null;
-            this.dtp_StratDate.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.dtp_StratDate.ImeMode = System.Windows.Forms.ImeMode.Disable;
-            this.dtp_StratDate.Location = new System.Drawing.Point(144, 83);
-            this.dtp_StratDate.Name = "dtp_StratDate";
-            this.dtp_StratDate.Size = new System.Drawing.Size(144, 23);
-            this.dtp_StratDate.TabIndex = 5;
-            this.dtp_StratDate.Value = new System.DateTime(2018, 9, 28, 12, 13, 47, 294);
+            this.dtp_StartDate.AcceptNull = true;
+            this.dtp_StartDate.CustomFormat = null;
+            this.dtp_StartDate.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.dtp_StartDate.ImeMode = System.Windows.Forms.ImeMode.Disable;
+            this.dtp_StartDate.Location = new System.Drawing.Point(144, 83);
+            this.dtp_StartDate.Name = "dtp_StartDate";
+            this.dtp_StartDate.Size = new System.Drawing.Size(144, 23);
+            this.dtp_StartDate.TabIndex = 5;
+            this.dtp_StartDate.Value = new System.DateTime(2018, 9, 28, 12, 13, 47, 294);
             // 
             // lblTitle
             // 
@@ -169,7 +169,7 @@ namespace 遺失物管理プログラム
             this.Controls.Add(this.label1);
             this.Controls.Add(this.dtp_EndDate);
             this.Controls.Add(this.label4);
-            this.Controls.Add(this.dtp_StratDate);
+            this.Controls.Add(this.dtp_StartDate);
             this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.btn_MenuD);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
@@ -182,7 +182,7 @@ namespace 遺失物管理プログラム
             this.Text = "一括削除";
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmAllDelMenu_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.dtp_EndDate)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dtp_StratDate)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dtp_StartDate)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -195,7 +195,7 @@ namespace 遺失物管理プログラム
         private System.Windows.Forms.Label label1;
         private Metroit.Windows.Forms.MetDateTimePicker dtp_EndDate;
         private System.Windows.Forms.Label label4;
-        private Metroit.Windows.Forms.MetDateTimePicker dtp_StratDate;
+        private Metroit.Windows.Forms.MetDateTimePicker dtp_StartDate;
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.Button btn_MenuD;
         private System.Windows.Forms.CheckBox chk_HokanD;

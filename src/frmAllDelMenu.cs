@@ -22,8 +22,8 @@ namespace 遺失物管理プログラム
 
             // The picker is given a date and then cleared, so both fields open empty. The start
             // date may stay empty, but the end date must be entered before checkInput passes.
-            dtp_StratDate.Value = System.DateTime.Now.AddMonths(-4);
-            dtp_StratDate.Value = null;
+            dtp_StartDate.Value = System.DateTime.Now.AddMonths(-4);
+            dtp_StartDate.Value = null;
 
             dtp_EndDate.Value = System.DateTime.Now.AddMonths(-4);
             dtp_EndDate.Value = null;
@@ -157,7 +157,7 @@ namespace 遺失物管理プログラム
             }
 
             // 期間（開始）
-            string start = Converter.cnvDtp2YYYYMMDD(dtp_StratDate);
+            string start = Converter.cnvDtp2YYYYMMDD(dtp_StartDate);
             if (start != string.Empty)
             {
                 // FindDate is compared as a yyyyMMddHHmm value. Adding 0000 here and 2359 below
@@ -239,13 +239,13 @@ namespace 遺失物管理プログラム
             }
 
             // 削除する日付・期間（開始）
-            if (!Check.chkItem(dtp_StratDate, Check.InputAttribute.Date, Check.InputRequired.Other, 306))
+            if (!Check.chkItem(dtp_StartDate, Check.InputAttribute.Date, Check.InputRequired.Other, 306))
             {
                 return false;
             }
             // An empty start becomes DateTime.MinValue, so the four-month check below always
             // passes for it. The time part is dropped so that only calendar days are compared.
-            DateTime startDate = DateTime.Parse((dtp_StratDate.Value == null ? DateTime.MinValue : (DateTime)dtp_StratDate.Value).ToString("yyyy/MM/dd"));
+            DateTime startDate = (dtp_StartDate.Value ?? DateTime.MinValue).Date;
             
             // 削除する日付・期間（終了）
             if (!Check.chkItem(dtp_EndDate, Check.InputAttribute.Date, Check.InputRequired.Hissu, 307))
@@ -254,10 +254,10 @@ namespace 遺失物管理プログラム
             }
             // The end date is required by the check above, so Value is non-null when this line
             // runs.
-            DateTime endDate = DateTime.Parse(((DateTime)dtp_EndDate.Value).ToString("yyyy/MM/dd"));
+            DateTime endDate = dtp_EndDate.Value.Value.Date;
 
             // 開始、終了日が４カ月以上前かチェック
-            DateTime nowDay = DateTime.Parse(DateTime.Now.ToString("yyyy/MM/dd"));
+            DateTime nowDay = DateTime.Today;
             // The boundary day is allowed. For example, if today is 2024/06/10, a start of
             // 2024/02/10 passes (02/10 plus four months is 06/10, which is not later than today),
             // but 2024/02/11 is rejected.
@@ -265,7 +265,7 @@ namespace 遺失物管理プログラム
             {
                 // メッセージ
                 Messages.ShowMessage("M008");
-                dtp_StratDate.Focus();
+                dtp_StartDate.Focus();
                 
                 return false;
             }

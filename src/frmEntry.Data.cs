@@ -356,7 +356,7 @@ namespace 遺失物管理プログラム
         /// データを論理削除する
         /// </summary>
         /// <returns>true:正常終了 false:異常終了</returns>
-        private bool delDataRogical()
+        private bool delDataLogical()
         {
             List<SQLiteParameter> listParam = new List<SQLiteParameter>();
             try

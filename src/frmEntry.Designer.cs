@@ -33,7 +33,7 @@ namespace 遺失物管理プログラム
             this.grp_Entry = new System.Windows.Forms.Panel();
             this.opt_EntryT = new System.Windows.Forms.RadioButton();
             this.opt_EntryH = new System.Windows.Forms.RadioButton();
-            this.btn_Serch = new System.Windows.Forms.Button();
+            this.btn_Search = new System.Windows.Forms.Button();
             this.btn_Menu = new System.Windows.Forms.Button();
             this.label2 = new System.Windows.Forms.Label();
             this.txt_AutoNo = new System.Windows.Forms.TextBox();
@@ -313,7 +313,7 @@ namespace 遺失物管理プログラム
             this.scEntry.Panel1.Controls.Add(this.txt_AutoNo);
             this.scEntry.Panel1.Controls.Add(this.label2);
             this.scEntry.Panel1.Controls.Add(this.btn_Menu);
-            this.scEntry.Panel1.Controls.Add(this.btn_Serch);
+            this.scEntry.Panel1.Controls.Add(this.btn_Search);
             this.scEntry.Panel1.Controls.Add(this.grp_Entry);
             this.scEntry.Panel1.Controls.Add(this.label1);
             this.scEntry.Panel1.Controls.Add(this.lblTitle);
@@ -379,15 +379,15 @@ namespace 遺失物管理プログラム
             this.opt_EntryH.UseVisualStyleBackColor = true;
             this.opt_EntryH.CheckedChanged += new System.EventHandler(this.opt_EntryH_CheckedChanged);
             // 
-            // btn_Serch
+            // btn_Search
             // 
-            this.btn_Serch.Location = new System.Drawing.Point(815, 9);
-            this.btn_Serch.Name = "btn_Serch";
-            this.btn_Serch.Size = new System.Drawing.Size(85, 25);
-            this.btn_Serch.TabIndex = 3;
-            this.btn_Serch.Text = "検索画面へ";
-            this.btn_Serch.UseVisualStyleBackColor = true;
-            this.btn_Serch.Click += new System.EventHandler(this.btn_Serch_Click);
+            this.btn_Search.Location = new System.Drawing.Point(815, 9);
+            this.btn_Search.Name = "btn_Search";
+            this.btn_Search.Size = new System.Drawing.Size(85, 25);
+            this.btn_Search.TabIndex = 3;
+            this.btn_Search.Text = "検索画面へ";
+            this.btn_Search.UseVisualStyleBackColor = true;
+            this.btn_Search.Click += new System.EventHandler(this.btn_Search_Click);
             // 
             // btn_Menu
             // 
@@ -2779,7 +2779,7 @@ namespace 遺失物管理プログラム
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.StatusBar statusBar1;
         private System.Windows.Forms.Button btn_Jikko;
-        private System.Windows.Forms.Button btn_Serch;
+        private System.Windows.Forms.Button btn_Search;
         private System.Windows.Forms.Button btn_Menu;
         private System.Windows.Forms.Button btn_Azukari;
         private System.Windows.Forms.Label lblTitle;

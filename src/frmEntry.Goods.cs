@@ -137,9 +137,9 @@ namespace 遺失物管理プログラム
 		/// <param name="txtCode"></param>
 		/// <param name="cboDai"></param>
 		/// <param name="cboChu"></param>
-		/// <param name="cboShow"></param>
+		/// <param name="cboSho"></param>
 		/// <param name="idx"></param>
-		private void BunruiCdChanged(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboShow, int idx) {
+		private void BunruiCdChanged(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboSho, int idx) {
 			
 			// イベント制御フラグ
 			BunruiEventControl(idx, false, true, true, false);
@@ -156,8 +156,8 @@ namespace 遺失物管理プログラム
 				cboChu.Items.Clear();
 				cboChu.SelectedItem = null;
 				// 小分類クリア
-				cboShow.Items.Clear();
-				cboShow.SelectedItem = null;
+				cboSho.Items.Clear();
+				cboSho.SelectedItem = null;
 
 			} else if (objCode.Length == 2 || objCode.Length == 3) {			// 2桁～3桁入力時（検索用）
 
@@ -168,9 +168,9 @@ namespace 遺失物管理プログラム
 				Program.masterDB.setCboItemChuCode(cboChu, objCode.Substring(0,2));
 				cboChu.SelectedItem = null;
 				// 小分類クリア
-				cboShow.Items.Clear();
-                cboShow.SelectedItem = null;
-                cboShow.Text = null;
+				cboSho.Items.Clear();
+                cboSho.SelectedItem = null;
+                cboSho.Text = null;
 
             } else if (objCode.Length == 4) {                                   // 4桁の場合入力時
 
@@ -182,8 +182,8 @@ namespace 遺失物管理プログラム
 				selPos = cboChu.FindString(objCode.Substring(2,2));
 				cboChu.SelectedIndex = selPos;
 				// 小分類
-				Program.masterDB.setCboItemShowCode(cboShow, objCode.Substring(0,2), objCode.Substring(2,2));
-				cboShow.SelectedItem = null;			// 03-12-09
+				Program.masterDB.setCboItemShoCode(cboSho, objCode.Substring(0,2), objCode.Substring(2,2));
+				cboSho.SelectedItem = null;			// 03-12-09
 
 				// 物品情報の入力を可能にする
 				BunruiEnableControl(true);				// 03-12-10
@@ -217,18 +217,18 @@ namespace 遺失物管理プログラム
 		/// <param name="txtCode"></param>
 		/// <param name="cboDai"></param>
 		/// <param name="cboChu"></param>
-		/// <param name="cboShow"></param>
+		/// <param name="cboSho"></param>
 		/// <param name="idx"></param>
-		private void DaiBunruiChanged(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboShow, int idx) {
+		private void DaiBunruiChanged(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboSho, int idx) {
 
 			// イベント制御フラグ
 			BunruiEventControl(idx, true, false, true, false);
 			if (cboDai.SelectedItem == null) {	// 大分類が未入力時
 				cboChu.Items.Clear();
 				cboChu.SelectedItem = null;
-				cboShow.Items.Clear();
-				cboShow.SelectedItem = null;
-                cboShow.Text = null;
+				cboSho.Items.Clear();
+				cboSho.SelectedItem = null;
+                cboSho.Text = null;
             } else {
 				String selNmCode = ((CmbObject)cboDai.SelectedItem).KeyStr;
 
@@ -237,9 +237,9 @@ namespace 遺失物管理プログラム
 				cboChu.SelectedItem = null;
 				cboChu.Text = String.Empty;
 				// 小分類クリア
-				cboShow.Items.Clear();
-				cboShow.SelectedItem = null;
-				cboShow.Text = String.Empty;
+				cboSho.Items.Clear();
+				cboSho.SelectedItem = null;
+				cboSho.Text = String.Empty;
 				// 大分類
 				txtCode.Text = selNmCode;
 			}
@@ -271,9 +271,9 @@ namespace 遺失物管理プログラム
 		/// <param name="txtCode"></param>
 		/// <param name="cboDai"></param>
 		/// <param name="cboChu"></param>
-		/// <param name="cboShow"></param>
+		/// <param name="cboSho"></param>
 		/// <param name="idx"></param>
-		private void DaiBunruiKeyDown(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboShow, KeyEventArgs e, int idx) {
+		private void DaiBunruiKeyDown(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboSho, KeyEventArgs e, int idx) {
 
 			// イベント制御フラグ
 			BunruiEventControl(idx, true, true, true, false);
@@ -285,8 +285,8 @@ namespace 遺失物管理プログラム
 				cboDai.Text = String.Empty;
 				cboChu.SelectedItem = null;
 				cboChu.Text = String.Empty;
-				cboShow.SelectedItem = null;
-				cboShow.Text = String.Empty;
+				cboSho.SelectedItem = null;
+				cboSho.Text = String.Empty;
 				txtCode.Text = String.Empty;
 			}
 
@@ -318,9 +318,9 @@ namespace 遺失物管理プログラム
 		/// <param name="txtCode"></param>
 		/// <param name="cboDai"></param>
 		/// <param name="cboChu"></param>
-		/// <param name="cboShow"></param>
+		/// <param name="cboSho"></param>
 		/// <param name="idx"></param>
-		private void ChuBunruiChanged(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboShow, int idx) {
+		private void ChuBunruiChanged(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboSho, int idx) {
 
 			// イベント制御フラグ
 			BunruiEventControl(idx, true, false, false, false);
@@ -331,9 +331,9 @@ namespace 遺失物管理プログラム
 				txtCode.Text = ((CmbObject)cboDai.SelectedItem).KeyStr;
 			} else {
 				// 小分類
-				Program.masterDB.setCboItemShowCode(cboShow, ((CmbObject)cboDai.SelectedItem).KeyStr, ((CmbObject)cboChu.SelectedItem).KeyStr);
-				cboShow.SelectedItem = null;			// 03-12-09
-				cboShow.Text = String.Empty;
+				Program.masterDB.setCboItemShoCode(cboSho, ((CmbObject)cboDai.SelectedItem).KeyStr, ((CmbObject)cboChu.SelectedItem).KeyStr);
+				cboSho.SelectedItem = null;			// 03-12-09
+				cboSho.Text = String.Empty;
 				// For example major "12" and middle "03" give the code "1203".
 				txtCode.Text = ((CmbObject)cboDai.SelectedItem).KeyStr + ((CmbObject)cboChu.SelectedItem).KeyStr;
 
@@ -370,20 +370,20 @@ namespace 遺失物管理プログラム
 		/// <param name="txtCode"></param>
 		/// <param name="cboDai"></param>
 		/// <param name="cboChu"></param>
-		/// <param name="cboShow"></param>
+		/// <param name="cboSho"></param>
 		/// <param name="idx"></param>
-		private void ChuBunruiKeyDown(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboShow, KeyEventArgs e, int idx) {
+		private void ChuBunruiKeyDown(TextBox txtCode, ComboBox cboDai, ComboBox cboChu, ComboBox cboSho, KeyEventArgs e, int idx) {
 
 			// イベント制御フラグ
 			BunruiEventControl(idx, false, false, true, false);
 
 			if (e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) {
 				cboChu.SelectedItem = null;
-				cboShow.Items.Clear();
-				cboShow.SelectedItem = null;
-				cboShow.Text = String.Empty;
+				cboSho.Items.Clear();
+				cboSho.SelectedItem = null;
+				cboSho.Text = String.Empty;
 				// ChuBunruiChanged detaches and reattaches the code box handler itself.
-				ChuBunruiChanged(txtCode, cboDai, cboChu, cboShow, idx);
+				ChuBunruiChanged(txtCode, cboDai, cboChu, cboSho, idx);
 			}
 
             // イベント制御フラグ

@@ -281,7 +281,7 @@ namespace 遺失物管理プログラム
                 // 確認メッセージ
                 if (!Messages.ShowMessage("Q002", (string)null)) return;
 
-                if (delDataRogical())
+                if (delDataLogical())
                 {
                     Messages.ShowMessage("M001");
 

@@ -109,7 +109,7 @@ namespace 遺失物管理プログラム
                 btn_Azukari.Visible = false;
                 btn_Jikko.Visible = false;
                 btn_Continue.Visible = false;
-                btn_Serch.Visible = false;
+                btn_Search.Visible = false;
             } else {
                 // 登録画面表示用
                 btn_Entry.Visible = false;
@@ -310,10 +310,10 @@ namespace 遺失物管理プログラム
                 if (!f)
                 {
                     // Shiftが押されていない場合は true
-                    bool forword = (e.Modifiers != Keys.Shift) ? true : false;
+                    bool forward = e.Modifiers != Keys.Shift;
 
                     // 次のコントロールへフォーカス移動
-                    this.SelectNextControl(this.ActiveControl, forword, true, true, true);
+                    this.SelectNextControl(this.ActiveControl, forward, true, true, true);
                 }
             }
         }
@@ -445,7 +445,7 @@ namespace 遺失物管理プログラム
         /// <param name="e">イベント</param>
         private void btn_Menu_Click(object sender, EventArgs e)
         {
-            // This flag tells the caller that the user chose to go to the menu. btn_Serch closes
+            // This flag tells the caller that the user chose to go to the menu. btn_Search closes
             // without it, which marks a return to search instead.
             FLG_MENUCLOSE = true;
             this.Close();
@@ -457,7 +457,7 @@ namespace 遺失物管理プログラム
         /// </summary>
         /// <param name="sender">オブジェクト</param>
         /// <param name="e">イベント</param>
-        private void btn_Serch_Click(object sender, EventArgs e)
+        private void btn_Search_Click(object sender, EventArgs e)
         {
             // Closing without setting FLG_MENUCLOSE marks a return to the search screen.
             this.Close();

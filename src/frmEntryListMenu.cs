@@ -8,7 +8,7 @@ using System.Linq;
 namespace 遺失物管理プログラム
 {
     /// <summary>
-    /// メニュー
+    /// 拾得物件一覧簿期間指定画面
     /// </summary>
     public partial class frmEntryListMenu : Form
     {
@@ -143,17 +143,17 @@ namespace 遺失物管理プログラム
                     drg = Program.dataDB.queryReader(sql);
                     StringBuilder sonotaStr2 = new StringBuilder();
                     string sonotaStr = string.Empty;
-                    int maxNum = 0;
-                    bool lastflg = true;
+                    int wrapCount = 0;
+                    bool isFirst = true;
                     while (drg.Read())
                     {
                         string sonotaType = Converter.getDrString(drg, "SonotaType");
                         string sonotaItem = Converter.getDrString(drg, "SonotaItem");
                         string sonotaTokucho = Converter.getDrString(drg, "SonotaTokucho");
                         string sonotaWork = sonotaType + " " + sonotaItem + "点";
-                        if (lastflg)
+                        if (isFirst)
                         {
-                            lastflg = false;
+                            isFirst = false;
                         }
                         else
                         {
@@ -164,7 +164,7 @@ namespace 遺失物管理プログラム
                         {
                             sonotaStr2.Append(sonotaStr + Environment.NewLine);
                             sonotaStr = sonotaWork;
-                            maxNum++;
+                            wrapCount++;
                         }
                         else
                         {
@@ -176,7 +176,7 @@ namespace 遺失物管理プログラム
                     // accessory came before it.
                     if (!hadakaMoney.Equals("1") && !totalMoney.Equals(""))
                     {
-                        if (lastflg)
+                        if (isFirst)
                         {
                             sonotaStr += "現金";
                         }
@@ -190,7 +190,7 @@ namespace 遺失物管理プログラム
                     edit.setValue(PR003.SHEET_NAME, PR003.COL_TYPES + rN.ToString(), daihyouStr + sonotaStr2.ToString() + sonotaStr);
                     // Row height is only refit once two or more wraps happened, so one wrap keeps
                     // the template's row height.
-                    if (maxNum >= 2)
+                    if (wrapCount >= 2)
                     {
                         edit.setRowHeightAuto(PR003.SHEET_NAME, PR003.COL_TYPES + rN.ToString());
                     }
@@ -241,17 +241,15 @@ namespace 遺失物管理プログラム
             }
             // An empty picker stands for three months back, and the time part is dropped so the
             // date comparisons below work on whole days.
-            DateTime dtpST = this.dtp_ShutokuStartDate.Value == null ? DateTime.Now.AddMonths(-3) : (DateTime)this.dtp_ShutokuStartDate.Value;
-            dtpST = DateTime.Parse(dtpST.ToString("yyyy/MM/dd"));
+            DateTime dtpST = (this.dtp_ShutokuStartDate.Value ?? DateTime.Now.AddMonths(-3)).Date;
             if (!Check.chkItem(this.dtp_ShutokuEndDate, Check.InputAttribute.Date, Check.InputRequired.Other, 407))
             {
                 return false;
             }
-            DateTime dtpED = this.dtp_ShutokuEndDate.Value == null ? DateTime.Now : (DateTime)this.dtp_ShutokuEndDate.Value;
-            dtpED = DateTime.Parse(dtpED.ToString("yyyy/MM/dd"));
+            DateTime dtpED = (this.dtp_ShutokuEndDate.Value ?? DateTime.Now).Date;
 
             // 現在日格納
-            DateTime tdy = DateTime.Parse(DateTime.Now.ToString("yyyy/MM/dd"));
+            DateTime tdy = DateTime.Today;
 
             // 日付入力チェック
             if (dtpST > tdy || tdy.AddMonths(-3) > dtpST || dtpST.AddMonths(3) > tdy.AddMonths(3))

@@ -25,7 +25,7 @@ namespace 遺失物管理プログラム {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmSearchMenu));
             this.lblTitle = new System.Windows.Forms.Label();
             this.btn_MenuS = new System.Windows.Forms.Button();
-            this.btn_SerchS = new System.Windows.Forms.Button();
+            this.btn_SearchS = new System.Windows.Forms.Button();
             this.chk_TeishutuS = new System.Windows.Forms.CheckBox();
             this.chk_HokanS = new System.Windows.Forms.CheckBox();
             this.txt_OutputNoS = new System.Windows.Forms.TextBox();
@@ -93,16 +93,16 @@ namespace 遺失物管理プログラム {
             this.btn_MenuS.UseVisualStyleBackColor = true;
             this.btn_MenuS.Click += new System.EventHandler(this.btn_MenuS_Click);
             // 
-            // btn_SerchS
+            // btn_SearchS
             // 
-            this.btn_SerchS.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.btn_SerchS.Location = new System.Drawing.Point(647, 514);
-            this.btn_SerchS.Name = "btn_SerchS";
-            this.btn_SerchS.Size = new System.Drawing.Size(125, 45);
-            this.btn_SerchS.TabIndex = 28;
-            this.btn_SerchS.Text = "検索実行";
-            this.btn_SerchS.UseVisualStyleBackColor = true;
-            this.btn_SerchS.Click += new System.EventHandler(this.btn_SerchS_Click);
+            this.btn_SearchS.Font = new System.Drawing.Font("MS UI Gothic", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btn_SearchS.Location = new System.Drawing.Point(647, 514);
+            this.btn_SearchS.Name = "btn_SearchS";
+            this.btn_SearchS.Size = new System.Drawing.Size(125, 45);
+            this.btn_SearchS.TabIndex = 28;
+            this.btn_SearchS.Text = "検索実行";
+            this.btn_SearchS.UseVisualStyleBackColor = true;
+            this.btn_SearchS.Click += new System.EventHandler(this.btn_SearchS_Click);
             // 
             // chk_TeishutuS
             // 
@@ -586,7 +586,7 @@ namespace 遺失物管理プログラム {
             this.Controls.Add(this.chk_TeishutuS);
             this.Controls.Add(this.lblTitle);
             this.Controls.Add(this.btn_MenuS);
-            this.Controls.Add(this.btn_SerchS);
+            this.Controls.Add(this.btn_SearchS);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.MaximizeBox = false;
@@ -611,7 +611,7 @@ namespace 遺失物管理プログラム {
 
         private System.Windows.Forms.Label lblTitle;
         private System.Windows.Forms.Button btn_MenuS;
-        private System.Windows.Forms.Button btn_SerchS;
+        private System.Windows.Forms.Button btn_SearchS;
         private System.Windows.Forms.CheckBox chk_TeishutuS;
         private System.Windows.Forms.CheckBox chk_HokanS;
         private System.Windows.Forms.TextBox txt_OutputNoS;

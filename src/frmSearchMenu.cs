@@ -88,7 +88,7 @@ namespace 遺失物管理プログラム {
         /// <summary>
         /// 検索実行ボタンクリックイベント
         /// </summary>
-        private void btn_SerchS_Click(object sender, System.EventArgs e) {
+        private void btn_SearchS_Click(object sender, System.EventArgs e) {
 
             // 検索条件チェック
             if (this.checkInput() == false) {
@@ -104,22 +104,22 @@ namespace 遺失物管理プログラム {
             }
 
             // The entry screen is opened with true and given the matching AutoNo list.
-            Form frmEntry = new frmEntry(true);
+            frmEntry frm = new frmEntry(true);
 
             // フォームに条件に一致した自動付与番号リストを親から子へ渡す
-            ((frmEntry)frmEntry).searchResult = result;
+            frm.searchResult = result;
 
             // 現在のフォームを非表示にする
             this.Hide();
 
             // This form stays hidden while the entry screen is open as a modal dialog, and it
             // reappears when that screen closes.
-            frmEntry.ShowDialog();
-            frmEntry.Dispose();
+            frm.ShowDialog();
+            frm.Dispose();
             this.Show();
 
             // メニュー画面以外からメニュー画面へ戻る時
-            if (((frmEntry)frmEntry).FLG_MENUCLOSE) {
+            if (frm.FLG_MENUCLOSE) {
                 this.Close();
             }
         }
@@ -169,12 +169,12 @@ namespace 遺失物管理プログラム {
             // and is at most 9 digits, so int.Parse stays below int.MaxValue. For example,
             // 999999999 is less than 2147483647.
             if(!txt_LowMoneyS.Text.Equals(string.Empty) && !txt_HighMoneyS.Text.Equals(string.Empty)) {
-                int lowMony = int.Parse(txt_LowMoneyS.Text);
-                int highMony = int.Parse(txt_HighMoneyS.Text);
+                int lowMoney = int.Parse(txt_LowMoneyS.Text);
+                int highMoney = int.Parse(txt_HighMoneyS.Text);
 
                 // A lower bound above the upper bound is rejected instead of running a search that
                 // could match nothing.
-                if(lowMony > highMony) {
+                if(lowMoney > highMoney) {
                     Messages.ShowMessage("M029", (string)null);
                     return false;
                 }
@@ -349,8 +349,8 @@ namespace 遺失物管理プログラム {
             }else if (txt.Length == 2 || txt.Length == 3) {
                 // FindString matches on the first two characters; when no item matches it returns
                 // -1, and assigning -1 to SelectedIndex leaves the major category unselected.
-                var picCount = cboDai.FindString(txt.Substring(0, 2));
-                cboDai.SelectedIndex = picCount;
+                var daiIndex = cboDai.FindString(txt.Substring(0, 2));
+                cboDai.SelectedIndex = daiIndex;
                 // The minor list is rebuilt from the two-character major code even when no major
                 // item matched. With 2 or 3 characters there is no minor part yet, so the minor
                 // selection stays empty.
@@ -358,14 +358,14 @@ namespace 遺失物管理プログラム {
                 cboChu.SelectedItem = null;
             }else if (txt.Length == 4) {//テキストボックスのテキスト入力文字が4の時
                 //大分類設定
-                var picCount = cboDai.FindString(txt.Substring(0, 2));
-                cboDai.SelectedIndex = picCount;
+                var daiIndex = cboDai.FindString(txt.Substring(0, 2));
+                cboDai.SelectedIndex = daiIndex;
                 //中分類設定
                 Program.masterDB.setCboItemChuCode(cboChu, txt.Substring(0, 2));
                 // Characters 3 and 4 select the minor item. For "0312", "03" picks the major item
                 // and "12" picks the minor item.
-                var picCount2 = cboChu.FindString(txt.Substring(2, 2));
-                cboChu.SelectedIndex = picCount2;
+                var chuIndex = cboChu.FindString(txt.Substring(2, 2));
+                cboChu.SelectedIndex = chuIndex;
             }
 
             // Handlers are reattached only after both combo boxes are settled, so later user edits
@@ -650,17 +650,17 @@ namespace 遺失物管理プログラム {
             select.Append("WHERE ");
 
             // 警察署提出ON or 特施設ON
-            string temp1 = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, true);
-            string temp2 = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, false);
+            string entryTeishutu = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, true);
+            string entryHokan = Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, false);
             // Both check boxes map to Base.Entry values read from master "01". checkInput
             // guarantees that at least one box is checked, so the WHERE clause is never empty
             // before the following ANDs.
             if (chk_TeishutuS.Checked && chk_HokanS.Checked) {// 警察署提出ON and 特施設ON
-                select.Append("Base.Entry in (" + temp1 + "," + temp2 + ") ");
+                select.Append("Base.Entry in (" + entryTeishutu + "," + entryHokan + ") ");
             }else if (chk_TeishutuS.Checked) {// 警察署提出ON only
-                select.Append("Base.Entry = " + temp1 + " ");
+                select.Append("Base.Entry = " + entryTeishutu + " ");
             }else if (chk_HokanS.Checked) {// 特施設ON only
-                select.Append("Base.Entry = " + temp2 + " ");
+                select.Append("Base.Entry = " + entryHokan + " ");
             }
 
             // 自動付与番号

@@ -277,7 +277,7 @@ namespace 遺失物管理プログラム.Tests
                 List<string> found = null;
                 using (var d = new Dialogs().On<frmEntry>(f => { found = f.searchResult; f.Close(); }))
                 {
-                    Env.Click(s, "btn_SerchS");
+                    Env.Click(s, "btn_SearchS");
                     Assert.Equal(0, d.Pending);
                 }
                 return found;

@@ -315,7 +315,7 @@ namespace 遺失物管理プログラム.Tests
             var s = new frmSearchMenu();
             s.Show();
             prepare(s);
-            var seen = Shown(() => Env.Click(s, "btn_SerchS"));
+            var seen = Shown(() => Env.Click(s, "btn_SearchS"));
             s.Close();
             return seen.Single();
         }
@@ -359,7 +359,7 @@ namespace 遺失物管理プログラム.Tests
             var a = new frmAllDelMenu();
             a.Show();
             Env.Get<CheckBox>(a, "chk_TeishutuD").Checked = teishutu;
-            Env.Get<MetDateTimePicker>(a, "dtp_StratDate").Value = start;
+            Env.Get<MetDateTimePicker>(a, "dtp_StartDate").Value = start;
             Env.Get<MetDateTimePicker>(a, "dtp_EndDate").Value = end;
             var seen = Shown(() => Env.Click(a, "btn_AllDelD"));
             a.Close();
