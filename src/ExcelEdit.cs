@@ -1,9 +1,7 @@
 using System;
 using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
 using NPOI.SS.Util;
 using System.IO;
-using System.Windows.Forms;
 
 namespace 遺失物管理プログラム {
 

@@ -1,6 +1,5 @@
 using System;
 using System.Xml;
-using System.Windows.Forms;
 
 namespace 遺失物管理プログラム {
     static class ItemName {

@@ -1,7 +1,6 @@
 using System;
 using System.Reflection;
 using log4net;
-using System.Windows.Forms;
 using System.Diagnostics;
 
 namespace 遺失物管理プログラム {

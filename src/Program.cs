@@ -38,7 +38,7 @@ namespace 遺失物管理プログラム
 				//ミューテックスの所有権を得られたか調べる
 				if (!hasHandle)
 				{
-					Messages.ShowMessage("E001", (string)null);
+					Messages.ShowMessage("E001");
 					return;
 				}
 

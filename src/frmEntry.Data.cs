@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using System.Data.SQLite;
@@ -26,28 +25,28 @@ namespace 遺失物管理プログラム
                 #region Base更新
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE Base ");
-                sb.Append((@"SET "));
-                sb.Append((@"Entry = @Entry, "));
+                sb.Append("SET ");
+                sb.Append("Entry = @Entry, ");
                 listParam.Add(Converter.param("Entry", DbType.String,
                         Program.masterDB.getMasterFValue(Constants.CODENM_ENTRY, opt_EntryT.Checked)));
-                sb.Append((@"ArrangeNo = @ArrangeNo, "));
+                sb.Append("ArrangeNo = @ArrangeNo, ");
                 listParam.Add(Converter.paramTb("ArrangeNo", txt_ArrangeNo));
-                sb.Append((@"FindDate = @FindDate, "));
+                sb.Append("FindDate = @FindDate, ");
                 // FindDate is stored as one string: the 8-character date followed by the
                 // 4-character time, 12 characters in all.
                 string YYYYMMDD = Converter.cnvDtp2YYYYMMDD(dtp_FindDateD);
                 string HHmm = Converter.cnvDtp2HHmm(dtp_FindDateT);
                 listParam.Add(Converter.param("FindDate", DbType.String, YYYYMMDD + HHmm));
-                sb.Append((@"FindPlaceCd = @FindPlaceCd, "));
+                sb.Append("FindPlaceCd = @FindPlaceCd, ");
                 listParam.Add(Converter.param("FindPlaceCd", DbType.String,
                         cbo_FindPlaceCd.Text));
-                sb.Append((@"FindTownCd = @FindTownCd, "));
+                sb.Append("FindTownCd = @FindTownCd, ");
                 listParam.Add(Converter.paramTb("FindTownCd", txt_FindTownCd));
-                sb.Append((@"FindPlaceNm = @FindPlaceNm, "));
+                sb.Append("FindPlaceNm = @FindPlaceNm, ");
                 listParam.Add(Converter.paramTb("FindPlaceNm", txt_FindPlaceNm));
-                sb.Append((@"FindPlaceAdd = @FindPlaceAdd, "));
+                sb.Append("FindPlaceAdd = @FindPlaceAdd, ");
                 listParam.Add(Converter.paramTb("FindPlaceAdd", txt_FindPlaceAdd));
-                sb.Append((@"FindKouhuDate = @FindKouhuDate, "));
+                sb.Append("FindKouhuDate = @FindKouhuDate, ");
                 // The kouhu date is taken from the pickers only when opt_FinderCd_i is checked;
                 // otherwise it is stored as an empty string.
                 if (opt_FinderCd_i.Checked)
@@ -62,20 +61,20 @@ namespace 遺失物管理プログラム
                     listParam.Add(Converter.param("FindKouhuDate", DbType.String,
                             string.Empty));
                 }
-                sb.Append((@"FinderCd = @FinderCd, "));
+                sb.Append("FinderCd = @FinderCd, ");
                 listParam.Add(Converter.param("FinderCd", DbType.String,
                         Program.masterDB.getMasterFValue(Constants.CODENM_FINDER, opt_FinderCd_s.Checked)));
                 // When opt_FinderCd_i is not checked, the finder details and the I-side codes are
                 // blanked so that values from an earlier save do not remain.
                 if (opt_FinderCd_i.Checked)
                 {
-                    sb.Append((@"FinderNm = @FinderNm, "));
+                    sb.Append("FinderNm = @FinderNm, ");
                     listParam.Add(Converter.paramTb("FinderNm", txt_FinderNm));
-                    sb.Append((@"FinderAdd = @FinderAdd, "));
+                    sb.Append("FinderAdd = @FinderAdd, ");
                     listParam.Add(Converter.paramTb("FinderAdd", txt_FinderAdd));
-                    sb.Append((@"FinderTel = @FinderTel, "));
+                    sb.Append("FinderTel = @FinderTel, ");
                     listParam.Add(Converter.paramTb("FinderTel", txt_FinderTel));
-                    sb.Append((@"KenriHoukiCdI = @KenriHoukiCdI, "));
+                    sb.Append("KenriHoukiCdI = @KenriHoukiCdI, ");
                     // This assumes the combo has a selection. A null SelectedItem throws
                     // NullReferenceException, which the SQLiteException handler does not catch.
                     string kenri_i = ((CmbObject)cbo_KenriHoukiCd_i.SelectedItem).KeyStr;
@@ -85,34 +84,34 @@ namespace 遺失物管理プログラム
                     // stored value is kept rather than overwritten.
                     if (!kenri_i.Equals("0"))
                     {
-                        sb.Append((@"KenriHoukiDateI = @KenriHoukiDateI, "));
+                        sb.Append("KenriHoukiDateI = @KenriHoukiDateI, ");
                         string YYYYMMDD_K = Converter.cnvDtp2YYYYMMDD(dtp_KenriHoukiDate_i);
                         listParam.Add(Converter.param("KenriHoukiDateI", DbType.String,
                                 YYYYMMDD_K));
                     }
-                    sb.Append((@"NmKokutiCdI = @NmKokutiCdI, "));
+                    sb.Append("NmKokutiCdI = @NmKokutiCdI, ");
                     string nm_i = ((CmbObject)cbo_NmKokutiCd_i.SelectedItem).KeyStr;
                     listParam.Add(Converter.param("NmKokutiCdI", DbType.String,
                             nm_i));
                 }
                 else
                 {
-                    sb.Append((@"FinderNm = @FinderNm, "));
+                    sb.Append("FinderNm = @FinderNm, ");
                     listParam.Add(Converter.param("FinderNm", DbType.String,
                             string.Empty));
-                    sb.Append((@"FinderAdd = @FinderAdd, "));
+                    sb.Append("FinderAdd = @FinderAdd, ");
                     listParam.Add(Converter.param("FinderAdd", DbType.String,
                             string.Empty));
-                    sb.Append((@"FinderTel = @FinderTel, "));
+                    sb.Append("FinderTel = @FinderTel, ");
                     listParam.Add(Converter.param("FinderTel", DbType.String,
                             string.Empty));
-                    sb.Append((@"KenriHoukiCdI = @KenriHoukiCdI, "));
+                    sb.Append("KenriHoukiCdI = @KenriHoukiCdI, ");
                     listParam.Add(Converter.param("KenriHoukiCdI", DbType.String,
                             string.Empty));
-                    sb.Append((@"KenriHoukiDateI = @KenriHoukiDateI, "));
+                    sb.Append("KenriHoukiDateI = @KenriHoukiDateI, ");
                     listParam.Add(Converter.param("KenriHoukiDateI", DbType.String,
                             string.Empty));
-                    sb.Append((@"NmKokutiCdI = @NmKokutiCdI, "));
+                    sb.Append("NmKokutiCdI = @NmKokutiCdI, ");
                     listParam.Add(Converter.param("NmKokutiCdI", DbType.String,
                             string.Empty));
                 }
@@ -120,104 +119,104 @@ namespace 遺失物管理プログラム
                 // as empty strings.
                 if (opt_EntryT.Checked)
                 {
-                    sb.Append((@"KenriHoukiCdS = @KenriHoukiCdS, "));
+                    sb.Append("KenriHoukiCdS = @KenriHoukiCdS, ");
                     string kenri_s = ((CmbObject)cbo_KenriHoukiCd_s.SelectedItem).KeyStr;
                     listParam.Add(Converter.param("KenriHoukiCdS", DbType.String,
                             kenri_s));
-                    sb.Append((@"NmKokutiCdS = @NmKokutiCdS, "));
+                    sb.Append("NmKokutiCdS = @NmKokutiCdS, ");
                     string nm_s = ((CmbObject)cbo_NmKokutiCd_s.SelectedItem).KeyStr;
                     listParam.Add(Converter.param("NmKokutiCdS", DbType.String,
                             nm_s));
                 }
                 else
                 {
-                    sb.Append((@"KenriHoukiCdS = @KenriHoukiCdS, "));
+                    sb.Append("KenriHoukiCdS = @KenriHoukiCdS, ");
                     listParam.Add(Converter.param("KenriHoukiCdS", DbType.String,
                             string.Empty));
-                    sb.Append((@"NmKokutiCdS = @NmKokutiCdS, "));
+                    sb.Append("NmKokutiCdS = @NmKokutiCdS, ");
                     listParam.Add(Converter.param("NmKokutiCdS", DbType.String,
                             string.Empty));
                 }
                 string hadakaMoneyYn = Program.masterDB.getMasterFValue(Constants.CODENM_MONEYONLY, opt_HadakaMoneyY.Checked);
-                sb.Append((@"HadakaMoney = @HadakaMoney, "));
+                sb.Append("HadakaMoney = @HadakaMoney, ");
                 listParam.Add(Converter.param("HadakaMoney", DbType.String,
                         hadakaMoneyYn));
                 // ValuableObjCd is saved only for opt_EntryH and is stored empty for every other
                 // entry type.
                 if (opt_EntryH.Checked)
                 {
-                    sb.Append((@"ValuableObjCd = @ValuableObjCd, "));
+                    sb.Append("ValuableObjCd = @ValuableObjCd, ");
                     string objCd = ((CmbObject)cbo_ValuableObjCd.SelectedItem).KeyStr;
                     listParam.Add(Converter.param("ValuableObjCd", DbType.String,
                             objCd));
                 }
                 else
                 {
-                    sb.Append((@"ValuableObjCd = @ValuableObjCd, "));
+                    sb.Append("ValuableObjCd = @ValuableObjCd, ");
                     listParam.Add(Converter.param("ValuableObjCd", DbType.String,
                             string.Empty));
                 }
-                sb.Append((@"Yen10000 = @Yen10000, "));
+                sb.Append("Yen10000 = @Yen10000, ");
                 listParam.Add(Converter.paramTb("Yen10000", txt_1man));
-                sb.Append((@"Yen5000 = @Yen5000, "));
+                sb.Append("Yen5000 = @Yen5000, ");
                 listParam.Add(Converter.paramTb("Yen5000", txt_5sen));
-                sb.Append((@"Yen2000 = @Yen2000, "));
+                sb.Append("Yen2000 = @Yen2000, ");
                 listParam.Add(Converter.paramTb("Yen2000", txt_2sen));
-                sb.Append((@"Yen1000 = @Yen1000, "));
+                sb.Append("Yen1000 = @Yen1000, ");
                 listParam.Add(Converter.paramTb("Yen1000", txt_sen));
-                sb.Append((@"Yen500 = @Yen500, "));
+                sb.Append("Yen500 = @Yen500, ");
                 listParam.Add(Converter.paramTb("Yen500", txt_5hyaku));
-                sb.Append((@"Yen100 = @Yen100, "));
+                sb.Append("Yen100 = @Yen100, ");
                 listParam.Add(Converter.paramTb("Yen100", txt_hyaku));
-                sb.Append((@"Yen50 = @Yen50, "));
+                sb.Append("Yen50 = @Yen50, ");
                 listParam.Add(Converter.paramTb("Yen50", txt_5ju));
-                sb.Append((@"Yen10 = @Yen10, "));
+                sb.Append("Yen10 = @Yen10, ");
                 listParam.Add(Converter.paramTb("Yen10", txt_ju));
-                sb.Append((@"Yen5 = @Yen5, "));
+                sb.Append("Yen5 = @Yen5, ");
                 listParam.Add(Converter.paramTb("Yen5", txt_5en));
-                sb.Append((@"Yen1 = @Yen1, "));
+                sb.Append("Yen1 = @Yen1, ");
                 listParam.Add(Converter.paramTb("Yen1", txt_1en));
-                sb.Append((@"MemorialCoin = @MemorialCoin, "));
+                sb.Append("MemorialCoin = @MemorialCoin, ");
                 listParam.Add(Converter.paramTb("MemorialCoin", txt_MemorialCoin));
-                sb.Append((@"TotalMoney = @TotalMoney, "));
+                sb.Append("TotalMoney = @TotalMoney, ");
                 listParam.Add(Converter.paramTb("TotalMoney", txt_TotalMoney));
-                sb.Append((@"KanaNm1 = @KanaNm1, "));
+                sb.Append("KanaNm1 = @KanaNm1, ");
                 listParam.Add(Converter.paramTb("KanaNm1", txt_KanaNm1));
-                sb.Append((@"KanaNm2 = @KanaNm2, "));
+                sb.Append("KanaNm2 = @KanaNm2, ");
                 listParam.Add(Converter.paramTb("KanaNm2", txt_KanaNm2));
-                sb.Append((@"KanaNm3 = @KanaNm3, "));
+                sb.Append("KanaNm3 = @KanaNm3, ");
                 listParam.Add(Converter.paramTb("KanaNm3", txt_KanaNm3));
-                sb.Append((@"KanjiNm1 = @KanjiNm1, "));
+                sb.Append("KanjiNm1 = @KanjiNm1, ");
                 listParam.Add(Converter.paramTb("KanjiNm1", txt_KanjiNm1));
-                sb.Append((@"KanjiNm2 = @KanjiNm2, "));
+                sb.Append("KanjiNm2 = @KanjiNm2, ");
                 listParam.Add(Converter.paramTb("KanjiNm2", txt_KanjiNm2));
-                sb.Append((@"KanjiNm3 = @KanjiNm3, "));
+                sb.Append("KanjiNm3 = @KanjiNm3, ");
                 listParam.Add(Converter.paramTb("KanjiNm3", txt_KanjiNm3));
-                sb.Append((@"KoyuNo1 = @KoyuNo1, "));
+                sb.Append("KoyuNo1 = @KoyuNo1, ");
                 listParam.Add(Converter.paramTb("KoyuNo1", txt_KoyuNo1));
-                sb.Append((@"KoyuNo2 = @KoyuNo2, "));
+                sb.Append("KoyuNo2 = @KoyuNo2, ");
                 listParam.Add(Converter.paramTb("KoyuNo2", txt_KoyuNo2));
-                sb.Append((@"KoyuNo3 = @KoyuNo3, "));
+                sb.Append("KoyuNo3 = @KoyuNo3, ");
                 listParam.Add(Converter.paramTb("KoyuNo3", txt_KoyuNo3));
                 string license1 = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, chk_LicenseChk1.Checked);
-                sb.Append((@"LicenseChk1 = @LicenseChk1, "));
+                sb.Append("LicenseChk1 = @LicenseChk1, ");
                 listParam.Add(Converter.param("LicenseChk1", DbType.String,
                         license1));
                 string license2 = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, chk_LicenseChk2.Checked);
-                sb.Append((@"LicenseChk2 = @LicenseChk2, "));
+                sb.Append("LicenseChk2 = @LicenseChk2, ");
                 listParam.Add(Converter.param("LicenseChk2", DbType.String,
                         license2));
                 string license3 = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, chk_LicenseChk3.Checked);
-                sb.Append((@"LicenseChk3 = @LicenseChk3, "));
+                sb.Append("LicenseChk3 = @LicenseChk3, ");
                 listParam.Add(Converter.param("LicenseChk3", DbType.String,
                         license3));
                 // The representative item fields are kept only when opt_HadakaMoneyN is checked.
                 // Otherwise all six are blanked, matching the Goods handling below.
                 if (opt_HadakaMoneyN.Checked)
                 {
-                    sb.Append((@"DaihyouObjCode = @DaihyouObjCode, "));
+                    sb.Append("DaihyouObjCode = @DaihyouObjCode, ");
                     listParam.Add(Converter.paramTb("DaihyouObjCode", txt_DaihyouObjCode));
-                    sb.Append((@"DaihyouType = @DaihyouType, "));
+                    sb.Append("DaihyouType = @DaihyouType, ");
                     listParam.Add(Converter.param("DaihyouType", DbType.String,
                             cbo_DaihyouType.Text));
                     // With no category selected, DaihyouKbn is left out of the SET list and keeps
@@ -225,36 +224,36 @@ namespace 遺失物管理プログラム
                     if (cbo_DaihyouKbn.SelectedItem != null)
                     {
                         string daihyouKbn = ((CmbObject)cbo_DaihyouKbn.SelectedItem).KeyStr;
-                        sb.Append((@"DaihyouKbn = @DaihyouKbn, "));
+                        sb.Append("DaihyouKbn = @DaihyouKbn, ");
                         listParam.Add(Converter.param("DaihyouKbn", DbType.String,
                                 daihyouKbn));
                     }
-                    sb.Append((@"DaihyouItem = @DaihyouItem, "));
+                    sb.Append("DaihyouItem = @DaihyouItem, ");
                     listParam.Add(Converter.paramTb("DaihyouItem", txt_DaihyouItem));
-                    sb.Append((@"DaihyouColor = @DaihyouColor, "));
+                    sb.Append("DaihyouColor = @DaihyouColor, ");
                     listParam.Add(Converter.param("DaihyouColor", DbType.String,
                             cbo_DaihyouColor.Text));
-                    sb.Append((@"DaihyouTokucho = @DaihyouTokucho, "));
+                    sb.Append("DaihyouTokucho = @DaihyouTokucho, ");
                     listParam.Add(Converter.paramTb("DaihyouTokucho", txt_DaihyouTokucho));
                 }
                 else
                 {
-                    sb.Append((@"DaihyouObjCode = @DaihyouObjCode, "));
+                    sb.Append("DaihyouObjCode = @DaihyouObjCode, ");
                     listParam.Add(Converter.param("DaihyouObjCode", DbType.String,
                             string.Empty));
-                    sb.Append((@"DaihyouType = @DaihyouType, "));
+                    sb.Append("DaihyouType = @DaihyouType, ");
                     listParam.Add(Converter.param("DaihyouType", DbType.String,
                             string.Empty));
-                    sb.Append((@"DaihyouKbn = @DaihyouKbn, "));
+                    sb.Append("DaihyouKbn = @DaihyouKbn, ");
                     listParam.Add(Converter.param("DaihyouKbn", DbType.String,
                             string.Empty));
-                    sb.Append((@"DaihyouItem = @DaihyouItem, "));
+                    sb.Append("DaihyouItem = @DaihyouItem, ");
                     listParam.Add(Converter.param("DaihyouItem", DbType.String,
                             string.Empty));
-                    sb.Append((@"DaihyouColor = @DaihyouColor, "));
+                    sb.Append("DaihyouColor = @DaihyouColor, ");
                     listParam.Add(Converter.param("DaihyouColor", DbType.String,
                             string.Empty));
-                    sb.Append((@"DaihyouTokucho = @DaihyouTokucho, "));
+                    sb.Append("DaihyouTokucho = @DaihyouTokucho, ");
                     listParam.Add(Converter.param("DaihyouTokucho", DbType.String,
                             string.Empty));
                 }
@@ -262,15 +261,15 @@ namespace 遺失物管理プログラム
                 // Only one of bikouT and bikouH is written, so the other keeps its stored value.
                 if (opt_EntryT.Checked)
                 {
-                    sb.Append((@"bikouT = @bikouT "));
+                    sb.Append("bikouT = @bikouT ");
                     listParam.Add(Converter.paramTb("bikouT", txt_bikou));
                 }
                 else
                 {
-                    sb.Append((@"bikouH = @bikouH "));
+                    sb.Append("bikouH = @bikouH ");
                     listParam.Add(Converter.paramTb("bikouH", txt_bikou));
                 }
-                sb.Append((@"WHERE AutoNo = @AutoNo "));
+                sb.Append("WHERE AutoNo = @AutoNo ");
                 listParam.Add(Converter.paramTb("AutoNo", txt_AutoNo));
                 Program.dataDB.executeCommand(sb.ToString(), listParam);
                 #endregion
@@ -280,8 +279,8 @@ namespace 遺失物管理プログラム
                 // deleted first and the grid contents are inserted again. Rows removed on screen
                 // disappear, and GoodsNo is renumbered on each save.
                 sb = new StringBuilder();
-                sb.Append((@"DELETE FROM Goods "));
-                sb.Append((@"WHERE AutoNo = @AutoNo "));
+                sb.Append("DELETE FROM Goods ");
+                sb.Append("WHERE AutoNo = @AutoNo ");
                 listParam = new List<SQLiteParameter>();
                 listParam.Add(Converter.paramTb("AutoNo", txt_AutoNo));
                 Program.dataDB.executeCommand(sb.ToString(), listParam);
@@ -301,11 +300,11 @@ namespace 遺失物管理プログラム
                     listColumnName.Add("SonotaTokucho");
                     listColumnName.Add("SonotaKbn");
                     StringBuilder sbGoodsIns = new StringBuilder();
-                    sbGoodsIns.Append((@"INSERT INTO Goods("));
+                    sbGoodsIns.Append("INSERT INTO Goods(");
                     sbGoodsIns.Append(string.Join(",", listColumnName.ToArray()));
-                    sbGoodsIns.Append((@") VALUES ("));
+                    sbGoodsIns.Append(") VALUES (");
                     sbGoodsIns.Append(@"@" + string.Join(",@", listColumnName.ToArray()));
-                    sbGoodsIns.Append((@")"));
+                    sbGoodsIns.Append(")");
 
                     // insertに使うパラメータリスト
                     List<List<SQLiteParameter>> listRowParam = new List<List<SQLiteParameter>>();
@@ -365,13 +364,13 @@ namespace 遺失物管理プログラム
 
                 StringBuilder sb = new StringBuilder();
                 sb.Append("UPDATE Base ");
-                sb.Append((@"SET "));
-                sb.Append((@"DelFlg = @DelFlg "));
+                sb.Append("SET ");
+                sb.Append("DelFlg = @DelFlg ");
                 // This is a logical delete: only DelFlg changes. The Base row and its Goods rows
                 // stay in the table.
                 listParam.Add(Converter.param("DelFlg", DbType.String,
                         Program.masterDB.getMasterFValue(Constants.CODENM_DELFLG, false)));
-                sb.Append((@"WHERE AutoNo = @AutoNo "));
+                sb.Append("WHERE AutoNo = @AutoNo ");
                 listParam.Add(Converter.paramTb("AutoNo", txt_AutoNo));
                 Program.dataDB.executeCommand(sb.ToString(), listParam);
 

@@ -1,15 +1,5 @@
 using System;
-using System.Collections.Generic;
-using System.Data;
-using System.Linq;
-using System.Text;
 using System.Windows.Forms;
-using System.Data.SQLite;
-
-using NPOI.SS.UserModel;
-using NPOI.XSSF.UserModel;
-
-using Metroit.Windows.Forms;
 
 namespace 遺失物管理プログラム
 {

@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SQLite;
-using log4net;
-using log4net.Repository.Hierarchy;
-using log4net.Core;
 
 namespace 遺失物管理プログラム
 {
@@ -214,7 +211,7 @@ namespace 遺失物管理プログラム
             //物件コードと合計金額がともに未入力ならエラー
             if (targetBuppinCode.Equals(string.Empty) && sumMoneyStr.Equals(string.Empty))
             {
-                Messages.ShowMessage("M024", (string)null);
+                Messages.ShowMessage("M024");
                 txt_1man.Focus();
                 return false;
             }
@@ -226,7 +223,7 @@ namespace 遺失物管理プログラム
                 // way as a missing one.
                 if (int.Parse(sumMoneyStr) <= 0)
                 {
-                    Messages.ShowMessage("M024", (string)null);
+                    Messages.ShowMessage("M024");
                     txt_1man.Focus();
                     return false;
                 }
@@ -235,7 +232,7 @@ namespace 遺失物管理プログラム
             //拾得場所の市町村コードのチェック
             if (!Check.checkCityCode(txt_FindTownCd.Text))
             {
-                Messages.ShowMessage("M030", (string)null);
+                Messages.ShowMessage("M030");
                 txt_FindTownCd.Focus();
                 return false;
             }
@@ -263,7 +260,7 @@ namespace 遺失物管理プログラム
                 if (!checkInputEntry()) return;
 
                 // 確認メッセージ
-                if (!Messages.ShowMessage("Q001", (string)null)) return;
+                if (!Messages.ShowMessage("Q001")) return;
 
                 // 処理
                 if (updDataShusei())
@@ -279,7 +276,7 @@ namespace 遺失物管理プログラム
                 //削除の場合
 
                 // 確認メッセージ
-                if (!Messages.ShowMessage("Q002", (string)null)) return;
+                if (!Messages.ShowMessage("Q002")) return;
 
                 if (delDataLogical())
                 {

@@ -1,9 +1,7 @@
 using System;
 using System.Data.SQLite;
-using System.Diagnostics;
 using System.Text;
 using System.Windows.Forms;
-using System.Linq;
 
 namespace 遺失物管理プログラム
 {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SQLite;
 using System.Text;
 using System.Windows.Forms;
-using log4net;
-using Metroit.Windows.Forms;
 
 namespace 遺失物管理プログラム {
     public partial class frmSearchMenu : System.Windows.Forms.Form {
@@ -99,7 +96,7 @@ namespace 遺失物管理プログラム {
             List<string> result = this.selData();
             // When nothing matches, a message is shown and the entry screen is not opened.
             if (result.Count == 0) {
-                Messages.ShowMessage("M004", (string)null);
+                Messages.ShowMessage("M004");
                 return;
             }
 
@@ -131,7 +128,7 @@ namespace 遺失物管理プログラム {
 
             // 1つも選択されていない場合
             if (!chk_HokanS.Checked & !chk_TeishutuS.Checked) {
-                Messages.ShowMessage("M005", (string)null);
+                Messages.ShowMessage("M005");
                 return false;
             }
 
@@ -175,7 +172,7 @@ namespace 遺失物管理プログラム {
                 // A lower bound above the upper bound is rejected instead of running a search that
                 // could match nothing.
                 if(lowMoney > highMoney) {
-                    Messages.ShowMessage("M029", (string)null);
+                    Messages.ShowMessage("M029");
                     return false;
                 }
             }
@@ -262,7 +259,7 @@ namespace 遺失物管理プログラム {
                     return false;
                 }
             } else {
-                Messages.ShowMessage("M019", (string)null);
+                Messages.ShowMessage("M019");
                 return false;
             }
             return true;
