@@ -9,10 +9,7 @@ namespace 遺失物管理プログラム {
     static class Converter {
 
         public static string getDrString(SQLiteDataReader dr, string colNm) {
-            string value = string.Empty;
-            object tmp;
-
-            tmp = dr[colNm];
+            object tmp = dr[colNm];
 
             // A DBNull value is not null here, so it becomes DBNull's ToString() result, an empty
             // string.

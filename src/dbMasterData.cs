@@ -471,10 +471,8 @@ namespace 遺失物管理プログラム
         public string getMasterFValue(string code, bool val)
         {
 
-            var lst = new List<string>();
-            var ret = masterF.TryGetValue(code, out lst);
-
-            if (!ret)
+            List<string> lst;
+            if (!masterF.TryGetValue(code, out lst))
             {
                 return string.Empty;
             }

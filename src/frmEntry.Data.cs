@@ -586,11 +586,11 @@ namespace 遺失物管理プログラム
                 licenseFlg = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, this.chk_LicenseChk1.Checked);					// CK、法人格フラグ１
                 // All three legal-entity flags are always written, checked or not, as master
                 // category "16" values.
-                keyList.Add("LicenseChk1"); paramList.Add(Converter.param("LicenseChk1", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
+                keyList.Add("LicenseChk1"); paramList.Add(Converter.param("LicenseChk1", DbType.String, licenseFlg));		// 途中で保存出来ないことがあるため
                 licenseFlg = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, this.chk_LicenseChk2.Checked);				// CK、法人格フラグ２
-                keyList.Add("LicenseChk2"); paramList.Add(Converter.param("LicenseChk2", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
+                keyList.Add("LicenseChk2"); paramList.Add(Converter.param("LicenseChk2", DbType.String, licenseFlg));		// 途中で保存出来ないことがあるため
                 licenseFlg = Program.masterDB.getMasterFValue(Constants.CODENM_LICENSE, this.chk_LicenseChk3.Checked);				// CK、法人格フラグ３
-                keyList.Add("LicenseChk3"); paramList.Add(Converter.param("LicenseChk3", DbType.String, licenseFlg));		// 19-05途中で保存出来ないことがあるため
+                keyList.Add("LicenseChk3"); paramList.Add(Converter.param("LicenseChk3", DbType.String, licenseFlg));		// 途中で保存出来ないことがあるため
 
                 // Representative item details are stored only when the money is not loose cash;
                 // for loose cash these columns are left out.

@@ -14,20 +14,20 @@ namespace 遺失物管理プログラム
 		private void BunruiEnableControl(bool mode) {
 
 			// 大・中・小・細・物品名・特徴
-			txt_SonotaObjCode1.Enabled = mode;      // 03-12-01
-			cbo_SonotaDaiCode1.Enabled = mode;      // 03-12-01
-			cbo_SonotaChuCode1.Enabled = mode;      // 03-12-01
-			cbo_SonotaType1.Enabled = mode;         // 03-12-01
-			txt_SonotaItem1.Enabled = mode;         // 03-12-01
-			txt_SonotaTokucho1.Enabled = mode;      // 03-12-01
+			txt_SonotaObjCode1.Enabled = mode;
+			cbo_SonotaDaiCode1.Enabled = mode;
+			cbo_SonotaChuCode1.Enabled = mode;
+			cbo_SonotaType1.Enabled = mode;
+			txt_SonotaItem1.Enabled = mode;
+			txt_SonotaTokucho1.Enabled = mode;
 
 			// 区分
-			cbo_SonotaKbn1.Enabled = mode;          // 03-12-12
+			cbo_SonotaKbn1.Enabled = mode;
 
-			// ボタン  04-01-06＞
+			// ボタン
 			btn_SonotaAdd.Enabled = mode;
 			btn_SonotaUpd.Enabled = mode;
-			btn_SonotaDel.Enabled = mode;			// 04-01-06＜
+			btn_SonotaDel.Enabled = mode;
 
 		}
 
@@ -173,10 +173,10 @@ namespace 遺失物管理プログラム
 				cboChu.SelectedIndex = selPos;
 				// 小分類
 				Program.masterDB.setCboItemShoCode(cboSho, objCode.Substring(0,2), objCode.Substring(2,2));
-				cboSho.SelectedItem = null;			// 03-12-09
+				cboSho.SelectedItem = null;
 
 				// 物品情報の入力を可能にする
-				BunruiEnableControl(true);				// 03-12-10
+				BunruiEnableControl(true);
 			}
 
             // イベント制御フラグ
@@ -322,7 +322,7 @@ namespace 遺失物管理プログラム
 			} else {
 				// 小分類
 				Program.masterDB.setCboItemShoCode(cboSho, ((CmbObject)cboDai.SelectedItem).KeyStr, ((CmbObject)cboChu.SelectedItem).KeyStr);
-				cboSho.SelectedItem = null;			// 03-12-09
+				cboSho.SelectedItem = null;
 				cboSho.Text = String.Empty;
 				// For example major "12" and middle "03" give the code "1203".
 				txtCode.Text = ((CmbObject)cboDai.SelectedItem).KeyStr + ((CmbObject)cboChu.SelectedItem).KeyStr;
