@@ -161,7 +161,7 @@ namespace 遺失物管理プログラム
                 catch (SQLiteException sqlex)
                 {
                     // Missing file and wrong password both show the same E002 message; other
-                    // SQLite errors are only logged, with no message to the user.
+                    // SQLite errors are logged and shown as E000.
                     switch (sqlex.ResultCode)
                     {
                         case SQLiteErrorCode.CantOpen:

@@ -115,7 +115,7 @@ namespace 遺失物管理プログラム
                 catch (SQLiteException ex)
                 {
                     // Both a wrong password or unreadable file (NotADb) and an unopenable
-                    // file (CantOpen) show the E002 dialog; any other SQLite error is only logged,
+                    // file (CantOpen) show the E002 dialog; any other SQLite error shows E000,
                     // and every case returns false.
                     switch (ex.ResultCode)
                     {
