@@ -5,7 +5,7 @@ namespace 遺失物管理プログラム
 {
     public partial class frmEntry : Form
     {
-		#region メソッド
+		#region 物件分類コード
 
 		/// <summary>
 		/// 「物品情報」区分を選択したらラベル・テキスト・コンボボックスを有効化
@@ -400,7 +400,7 @@ namespace 遺失物管理プログラム
 
 		#endregion
 
-        #region button
+        #region その他物件
         /// <summary>
         /// 追加 ボタンをクリックする
         /// </summary>
