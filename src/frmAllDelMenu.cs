@@ -60,7 +60,6 @@ namespace 遺失物管理プログラム
         private void btn_MenuD_Click(object sender, EventArgs e)
         {
             Close();
-            return;
         }
 
         /// <summary>

@@ -692,7 +692,7 @@ namespace 遺失物管理プログラム
             catch (SQLiteException e) {
                 Program.dataDB.Rollback();
                 Logger.LogFatal(e);
-                return false ;
+                return false;
             }
         }
     }

@@ -878,7 +878,7 @@ namespace 遺失物管理プログラム
             }
 
             // 選択されたKeyStr取得
-            string sKenri= ((CmbObject)cbo_KenriHoukiCd_i.SelectedItem).KeyStr; ;
+            string sKenri = ((CmbObject)cbo_KenriHoukiCd_i.SelectedItem).KeyStr;
 
             // 「権利放棄しない」
             if (sKenri.Equals("0"))
