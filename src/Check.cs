@@ -198,7 +198,7 @@ namespace 遺失物管理プログラム {
 
             // Kigou.txt is read on every call; each character in it, line breaks included, is a
             // forbidden character. The file is read with the StreamReader default encoding.
-            StreamReader sr = new StreamReader(".\\conf\\Kigou.txt");
+            StreamReader sr = new StreamReader(Constants.FILE_KIGOU);
             string kigou = sr.ReadToEnd();
             sr.Close();
             for (int i = 0; i < kigou.Length; i++) {
@@ -214,7 +214,7 @@ namespace 遺失物管理プログラム {
         private static bool chkGaiji(string aData) {
 
             // ファイル読み込む
-            FileStream fs = new FileStream(".\\conf\\Gaiji.xml", FileMode.Open);
+            FileStream fs = new FileStream(Constants.FILE_GAIJI, FileMode.Open);
             System.Xml.Serialization.XmlSerializer sr = new System.Xml.Serialization.XmlSerializer(typeof(GaijiList));
             GaijiList list = (GaijiList)sr.Deserialize(fs);
             fs.Close();
@@ -253,7 +253,7 @@ namespace 遺失物管理プログラム {
             var result = false;
 
             // conf/CityCode.txtにてすべての自治体コードをテーブルに登録し参照可能としている
-            using (var parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(".\\conf\\CityCode.txt", System.Text.Encoding.GetEncoding("Shift_JIS"))) {
+            using (var parser = new Microsoft.VisualBasic.FileIO.TextFieldParser(Constants.FILE_CITYCODE, System.Text.Encoding.GetEncoding("Shift_JIS"))) {
                 parser.TextFieldType = Microsoft.VisualBasic.FileIO.FieldType.Delimited;
                 parser.SetDelimiters("\t");
                 // 各フィールドが"で囲まれているものとして解析するか

@@ -39,7 +39,7 @@ namespace 遺失物管理プログラム {
 
             try {
 
-                doc.Load(".\\conf\\ItemName.xml");
+                doc.Load(Constants.FILE_ITEM);
 
                 XmlElement root = doc.DocumentElement;
                 foreach (XmlNode node in root.ChildNodes) {

@@ -131,7 +131,7 @@ namespace 遺失物管理プログラム
             XmlElement element = null;
             try
             {
-                doc.Load(".\\conf\\Message.xml");
+                doc.Load(Constants.FILE_MESSAGE);
                 XmlElement root = doc.DocumentElement;
                 // If several elements share an ID, the last one wins.
                 foreach (XmlNode node in root.ChildNodes)
